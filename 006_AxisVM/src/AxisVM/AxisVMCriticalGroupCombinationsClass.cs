@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AxisVM {
+    [ComImport, Guid("23F7DB55-80A2-4487-ABDC-C21DD8B03F09"),
+     ComSourceInterfaces("AxisVM.IAxisVMCriticalGroupCombinationsEvents\0\0"),
+     ClassInterface((short)0), TypeLibType((short)2)]
+    public class AxisVMCriticalGroupCombinationsClass :
+        IAxisVMCriticalGroupCombinations,
+        AxisVMCriticalGroupCombinations,
+        IAxisVMCriticalGroupCombinationsEvents_Event {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(202)]
+        public virtual extern int Clear();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(203)]
+        public virtual extern int Delete([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(205)]
+        public virtual extern ELongBoolean get_Editable([In] int LoadGroupId);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(206)]
+        public virtual extern int AddDefaultCombinations();
+    }
+}

@@ -1,0 +1,8 @@
+namespace AxisVM
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void IAxisVMModelsEvents_ModelLoadedEventHandler([In] int Index);
+}

@@ -1,0 +1,16 @@
+namespace AxisVM
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("05FB3646-C480-42E3-9921-DADCF856493C"), TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IAxisVMSteelDesignResultsEvents
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
+        void Error([In] int Index, [In] int ErrCode);
+    }
+
+    [ComVisible(false)]
+    public delegate void IAxisVMSteelDesignResultsEvents_ErrorEventHandler([In] int Index, [In] int ErrCode);
+}

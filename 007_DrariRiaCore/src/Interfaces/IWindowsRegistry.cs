@@ -1,0 +1,7 @@
+namespace DrariRia.Core.Interfaces;
+
+public interface IWindowsRegistry
+{
+    string GetStringValue(string keyPath, string valueName);
+    IReadOnlyList<string> GetSubKeyNames(string keyPath);
+}

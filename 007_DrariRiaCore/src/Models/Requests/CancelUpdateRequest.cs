@@ -1,0 +1,3 @@
+namespace DrariRia.Core.Models.Requests;
+
+public sealed record CancelUpdateRequest(string DownloadId);

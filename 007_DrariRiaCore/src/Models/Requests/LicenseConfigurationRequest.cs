@@ -1,0 +1,4 @@
+namespace DrariRia.Core.Models.Requests;
+
+public sealed record LicenseConfigurationRequest(
+    string LicenseId);

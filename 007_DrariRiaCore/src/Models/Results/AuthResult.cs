@@ -1,0 +1,25 @@
+using DrariRia.Core.Enums;
+
+namespace DrariRia.Core.Models.Results;
+
+/// <summary>
+/// Result of credential validation.
+/// <para>SupportUrl, DistributorId = support and distributor (string, optional).</para>
+/// </summary>
+public sealed record AuthResult(
+    bool Success,
+    AuthError ErrorCode = AuthError.None,
+    string? ProfileName = null,
+    string? Email = null,
+    string? SupportUrl = null,
+    string? DistributorId = null)
+{
+    public static AuthResult Ok(
+        string? profileName = null,
+        string? email = null,
+        string? supportUrl = null,
+        string? distributorId = null) =>
+        new(true, AuthError.None, profileName, email, supportUrl, distributorId);
+
+    public static AuthResult Fail(AuthError code) => new(false, code);
+}

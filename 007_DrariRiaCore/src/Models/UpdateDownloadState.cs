@@ -1,0 +1,12 @@
+namespace DrariRia.Core.Models;
+
+public enum UpdateDownloadState
+{
+    Queued,
+    Downloading,
+    Launching,
+    InstallerRunning,
+    Completed,
+    Failed,
+    Cancelled
+}
