@@ -72,7 +72,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
         {
             if (_activeDownloadId is not null)
             {
-                return ExampleDownloadResult.Fail(ExampleDownloadError.AlreadyDownloading, model.Id);
+                return ExampleDownloadResult.Fail(ExampleDownloadError.DownloadAlreadyRunning, model.Id);
             }
 
             cts = new CancellationTokenSource();
@@ -190,7 +190,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
                 catch (IOException moveEx)
                 {
                     _logger.LogError(moveEx, "Failed to promote temp folder {Temp} to {Final}", tempFolder, finalFolder);
-                    RaiseFailed(downloadId, model.Id, aggregateDownloaded, totalBytes, model.MainFile, ExampleDownloadError.CannotReplaceExistingFolder);
+                    RaiseFailed(downloadId, model.Id, aggregateDownloaded, totalBytes, model.MainFile, ExampleDownloadError.DownloadFailed);
                     TryDeleteDirectory(tempFolder);
                     return;
                 }
@@ -220,7 +220,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
                 catch (IOException moveEx)
                 {
                     _logger.LogError(moveEx, "Failed to publish files into install folder {Folder}", destination.TargetFolder);
-                    RaiseFailed(downloadId, model.Id, aggregateDownloaded, totalBytes, model.MainFile, ExampleDownloadError.CannotReplaceExistingFolder);
+                    RaiseFailed(downloadId, model.Id, aggregateDownloaded, totalBytes, model.MainFile, ExampleDownloadError.DownloadFailed);
                     TryDeleteDirectory(tempFolder);
                     return;
                 }
@@ -252,7 +252,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
         catch (IOException diskEx) when (IsDiskFull(diskEx))
         {
             _logger.LogError(diskEx, "Disk full while downloading model {ModelId}", model.Id);
-            RaiseFailed(downloadId, model.Id, 0, 0, model.MainFile, ExampleDownloadError.DiskFull);
+            RaiseFailed(downloadId, model.Id, 0, 0, model.MainFile, ExampleDownloadError.InsufficientDiskSpace);
             if (tempFolder is not null) TryDeleteDirectory(tempFolder);
         }
         catch (Exception ex)
@@ -547,7 +547,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
             total,
             percent,
             currentFile,
-            Error: error.ToString()));
+            ErrorCode: error.ToString()));
     }
 
     private void RaiseCancelled(string downloadId, string modelId, string? currentFile)
@@ -561,7 +561,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
             0,
             0,
             currentFile,
-            Error: ExampleDownloadError.Cancelled.ToString()));
+            ErrorCode: ExampleDownloadError.Cancelled.ToString()));
     }
 
     public void Dispose()

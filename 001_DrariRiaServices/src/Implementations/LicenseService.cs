@@ -70,11 +70,11 @@ public sealed class LicenseService : ILicenseService
         _logger.LogInformation("Getting available licenses for {ProgramType} {Version}", programType, version);
 
         // Validate inputs - fail fast before expensive operations
-        if (!ElroLiaInputValidation.TryNormalizeProgramType(programType, out var normalizedProgramType) ||
-            !ElroLiaInputValidation.TryResolveVersion(version, out var resolvedVersion))
+        if (!AxisVmInputValidation.TryNormalizeProgramType(programType, out var normalizedProgramType) ||
+            !AxisVmInputValidation.TryResolveVersion(version, out var resolvedVersion))
         {
             _logger.LogWarning("Invalid request: unsupported or unsafe program type or version");
-            return LicensesResult.Fail(LicenseError.NoFinalArgValuesReceived);
+            return LicensesResult.Fail(LicenseError.InvalidRequest);
         }
 
         programType = normalizedProgramType;
@@ -90,7 +90,7 @@ public sealed class LicenseService : ILicenseService
             if (string.IsNullOrEmpty(installPath))
             {
                 _logger.LogWarning("Install path is not registered for {ProgramType} {Version}", programType, version);
-                return LicensesResult.Fail(LicenseError.RegistryKeyNotFound);
+                return LicensesResult.Fail(LicenseError.InstallPathNotFound);
             }
 
             if (!_fileSystem.DirectoryExists(installPath))
@@ -100,7 +100,7 @@ public sealed class LicenseService : ILicenseService
                     programType,
                     version,
                     installPath);
-                return LicensesResult.Fail(LicenseError.RegistryKeyNotFound);
+                return LicensesResult.Fail(LicenseError.InstallPathNotFound);
             }
 
             _logger.LogInformation(
@@ -154,9 +154,9 @@ public sealed class LicenseService : ILicenseService
 
             _logger.LogInformation("Returning {Total} licenses ({Matched} matched, {Unmatched} unmatched, {Server} server-only)",
                 licenses.Count,
-                licenses.Count(l => l.Source == LicenseSource.Local),
-                licenses.Count(l => l.Source == LicenseSource.LocalUnverifiedForAccount),
-                licenses.Count(l => l.Source == LicenseSource.Server));
+                licenses.Count(l => l.Source == LicenseSource.LocalMatched),
+                licenses.Count(l => l.Source == LicenseSource.LocalUnmatched),
+                licenses.Count(l => l.Source == LicenseSource.ServerOnly));
 
             return LicensesResult.Ok(licenses);
         }
@@ -184,7 +184,7 @@ public sealed class LicenseService : ILicenseService
                 return Failed();
 
             var expectedSizesByFolder = new Dictionary<string, HashSet<int>>(StringComparer.OrdinalIgnoreCase);
-            var incomplete = registeredInstallations.ScanStatus == UsageScanStatus.Incomplete;
+            var incomplete = registeredInstallations.ScanStatus == UsageScanStatus.Partial;
 
             foreach (var installation in registeredInstallations.Installations)
             {
@@ -228,7 +228,7 @@ public sealed class LicenseService : ILicenseService
                 string[] keyFiles;
                 try
                 {
-                    keyFiles = _fileSystem.GetFiles(installPath, "*.key", searchSubdirectories: false);
+                    keyFiles = _fileSystem.GetFiles(installPath, "*.key", ignoreErrors: false);
                     if (keyFiles.Length == 0)
                         candidatesFound++;
                 }
@@ -269,8 +269,8 @@ public sealed class LicenseService : ILicenseService
 
             var status = incomplete
                 ? candidatesFound > 0 || expectedSizesByFolder.Count == 0
-                    && registeredInstallations.ScanStatus == UsageScanStatus.Incomplete
-                    ? UsageScanStatus.Incomplete
+                    && registeredInstallations.ScanStatus == UsageScanStatus.Partial
+                    ? UsageScanStatus.Partial
                     : UsageScanStatus.Failed
                 : UsageScanStatus.Complete;
 
@@ -296,7 +296,7 @@ public sealed class LicenseService : ILicenseService
         if (string.IsNullOrWhiteSpace(licenseId))
         {
             _logger.LogWarning("GetLicenseConfiguration called with empty licenseId");
-            return LicenseConfigurationResult.Fail(LicenseError.NoFinalArgValuesReceived);
+            return LicenseConfigurationResult.Fail(LicenseError.InvalidRequest);
         }
 
         if (!_licenseCache.TryGetValue(licenseId, out var license))
@@ -894,7 +894,7 @@ public sealed class LicenseService : ILicenseService
                 Modules: server.Modules,
                 Version: server.Version,
                 LicensedTo: server.LicensedTo,
-                Source: LicenseSource.Local,
+                Source: LicenseSource.LocalMatched,
                 LocalFilePath: file.FullPath,
                 ServerFileName: server.FileName,
                 FileHash: file.Hash,
@@ -925,7 +925,7 @@ public sealed class LicenseService : ILicenseService
                     Modules: dec.Modules,
                     Version: dec.Version,
                     LicensedTo: dec.LicensedTo,
-                    Source: LicenseSource.LocalUnverifiedForAccount,
+                    Source: LicenseSource.LocalUnmatched,
                     LocalFilePath: file.FullPath,
                     ServerFileName: null,
                     FileHash: file.Hash,
@@ -945,7 +945,7 @@ public sealed class LicenseService : ILicenseService
                     Modules: [],
                     Version: string.Empty,
                     LicensedTo: string.Empty,
-                    Source: LicenseSource.LocalUnverifiedForAccount,
+                    Source: LicenseSource.LocalUnmatched,
                     LocalFilePath: file.FullPath,
                     ServerFileName: null,
                     FileHash: file.Hash,
@@ -977,7 +977,7 @@ public sealed class LicenseService : ILicenseService
                 Modules: server.Modules,
                 Version: server.Version,
                 LicensedTo: server.LicensedTo,
-                Source: LicenseSource.Server,
+                Source: LicenseSource.ServerOnly,
                 LocalFilePath: null,
                 ServerFileName: server.FileName,
                 FileHash: server.FileHash,

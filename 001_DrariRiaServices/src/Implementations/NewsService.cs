@@ -63,7 +63,7 @@ public sealed class NewsService : INewsService
         {
             _logger.LogWarning("Failed to fetch news from server ({Message}), falling back to cache",
                 httpEx.Message);
-            return LoadCachedNewsOrFail(NewsError.ResponseError);
+            return LoadCachedNewsOrFail(NewsError.NetworkError);
         }
 
         try
@@ -78,7 +78,7 @@ public sealed class NewsService : INewsService
         catch (JsonException jsonEx)
         {
             _logger.LogWarning(jsonEx, "Failed to parse news response");
-            return NewsResult.Fail(NewsError.Parsing);
+            return NewsResult.Fail(NewsError.ParseError);
         }
         catch (Exception ex)
         {

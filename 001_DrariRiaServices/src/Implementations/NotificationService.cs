@@ -186,7 +186,7 @@ public sealed class NotificationService : INotificationService
         catch (Exception ex)
         {
             _logger.LogError(ex, "Failed to read notifications from database");
-            return NotificationsResult.Fail(NotificationError.RepositoryError);
+            return NotificationsResult.Fail(NotificationError.DatabaseReadError);
         }
     }
 
@@ -197,17 +197,17 @@ public sealed class NotificationService : INotificationService
         try
         {
             if (string.IsNullOrWhiteSpace(notificationId))
-                return NotificationActionResult.Fail(NotificationError.EmptyData);
+                return NotificationActionResult.Fail(NotificationError.InvalidRequest);
 
             var updated = _repository.MarkAsRead(notificationId);
             return updated
                 ? NotificationActionResult.Ok()
-                : NotificationActionResult.Fail(NotificationError.NotFound);
+                : NotificationActionResult.Fail(NotificationError.NotificationNotFound);
         }
         catch (Exception ex)
         {
             _logger.LogError(ex, "Failed to mark notification {Id} as read", notificationId);
-            return NotificationActionResult.Fail(NotificationError.RepositoryWriteError);
+            return NotificationActionResult.Fail(NotificationError.DatabaseWriteError);
         }
     }
 
@@ -221,7 +221,7 @@ public sealed class NotificationService : INotificationService
         catch (Exception ex)
         {
             _logger.LogError(ex, "Failed to mark all notifications as read");
-            return NotificationActionResult.Fail(NotificationError.RepositoryWriteError);
+            return NotificationActionResult.Fail(NotificationError.DatabaseWriteError);
         }
     }
 
@@ -230,17 +230,17 @@ public sealed class NotificationService : INotificationService
         try
         {
             if (string.IsNullOrWhiteSpace(notificationId))
-                return NotificationActionResult.Fail(NotificationError.EmptyData);
+                return NotificationActionResult.Fail(NotificationError.InvalidRequest);
 
             var updated = _repository.Dismiss(notificationId);
             return updated
                 ? NotificationActionResult.Ok()
-                : NotificationActionResult.Fail(NotificationError.NotFound);
+                : NotificationActionResult.Fail(NotificationError.NotificationNotFound);
         }
         catch (Exception ex)
         {
             _logger.LogError(ex, "Failed to dismiss notification {Id}", notificationId);
-            return NotificationActionResult.Fail(NotificationError.RepositoryWriteError);
+            return NotificationActionResult.Fail(NotificationError.DatabaseWriteError);
         }
     }
 
@@ -367,7 +367,7 @@ public sealed class NotificationService : INotificationService
                 IsDismissed: false,
                 ActionUrl: null,
                 ValidFrom: now.Add(InternetReminderValidAfter),
-                LocalizationKey: "notifications.local.internet_reminder"));
+                TranslationKey: "notifications.local.internet_reminder"));
         }
         catch (Exception ex)
         {
@@ -427,8 +427,8 @@ public sealed class NotificationService : INotificationService
                         IsDismissed: false,
                         ActionUrl: null,
                         ValidFrom: expiresAt.Subtract(LicenseExpiryWarnWindow),
-                        LocalizationKey: "notifications.local.license_expiry",
-                        LocalizationParameters: new Dictionary<string, string>
+                        TranslationKey: "notifications.local.license_expiry",
+                        TranslationArgs: new Dictionary<string, string>
                         {
                             // ProgramType is the raw key ("commercial"/"trial"/"student").
                             ["programType"] = installed.ProgramType,

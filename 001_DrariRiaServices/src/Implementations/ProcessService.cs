@@ -103,19 +103,19 @@ public sealed class ProcessService : IProcessService
                 // A license selection is mandatory for a commercial launch.
                 licenseFileName = _licenseService.GetLicenseFileName(licenseId);
                 if (licenseFileName is null)
-                    return LaunchResult.Fail(LaunchError.NoLicense);
+                    return LaunchResult.Fail(LaunchError.LicenseNotFound);
             }
 
             if (modelFilePath is not null && !File.Exists(modelFilePath))
-                return LaunchResult.Fail(LaunchError.FileNotFound);
+                return LaunchResult.Fail(LaunchError.ModelFileNotFound);
 
             string? installPath = _registryService.GetInstallPath(version, programType);
             if (string.IsNullOrEmpty(installPath))
-                return LaunchResult.Fail(LaunchError.RegistryNotFound);
+                return LaunchResult.Fail(LaunchError.VersionNotFoundInRegistry);
 
             string? exePath = ResolveExecutablePath(installPath, version, programType);
             if (exePath is null)
-                return LaunchResult.Fail(LaunchError.ExeNotFound);
+                return LaunchResult.Fail(LaunchError.ExecutableNotFound);
 
             // Assemble the command line.
             ProcessStartInfo startInfo = new() { FileName = exePath, WorkingDirectory = installPath };

@@ -100,7 +100,7 @@ public sealed class ProjectsService : IProjectsService, IDisposable
             if (!accessibleIniFilesFound)
             {
                 _logger.LogWarning("No INI files found for version {Version}, program type {ProgramType}", version, programType);
-                return ProjectsResult.Fail(ProjectsError.NotRegistered);
+                return ProjectsResult.Fail(ProjectsError.IniFileNotFound);
             }
 
             var projects = new List<ProjectInfo>();
@@ -138,12 +138,12 @@ public sealed class ProjectsService : IProjectsService, IDisposable
         catch (IOException ex)
         {
             _logger.LogError(ex, "I/O error while retrieving recent projects");
-            return ProjectsResult.Fail(ProjectsError.IoError);
+            return ProjectsResult.Fail(ProjectsError.RetrievalFailed);
         }
         catch (Exception ex)
         {
             _logger.LogError(ex, "Unexpected error while retrieving recent projects");
-            return ProjectsResult.Fail(ProjectsError.Unexpected);
+            return ProjectsResult.Fail(ProjectsError.Unknown);
         }
     }
 
@@ -170,7 +170,7 @@ public sealed class ProjectsService : IProjectsService, IDisposable
             if (examplesFolderPath == null || !_fileSystem.DirectoryExists(examplesFolderPath))
             {
                 _logger.LogWarning("Examples folder not found at expected path: {Path}", examplesFolderPath);
-                return ProjectsResult.Fail(ProjectsError.ExamplesDirectoryNotFound);
+                return ProjectsResult.Fail(ProjectsError.ExamplesFolderNotFound);
             }
 
             var exampleModelPaths = _fileSystem.GetFiles(examplesFolderPath, "*.axs");
@@ -204,12 +204,12 @@ public sealed class ProjectsService : IProjectsService, IDisposable
         catch (IOException ex)
         {
             _logger.LogError(ex, "I/O error while retrieving example models");
-            return ProjectsResult.Fail(ProjectsError.IoError);
+            return ProjectsResult.Fail(ProjectsError.RetrievalFailed);
         }
         catch (Exception ex)
         {
             _logger.LogError(ex, "Unexpected error while retrieving example models");
-            return ProjectsResult.Fail(ProjectsError.Unexpected);
+            return ProjectsResult.Fail(ProjectsError.Unknown);
         }
     }
 
@@ -221,12 +221,12 @@ public sealed class ProjectsService : IProjectsService, IDisposable
     {
         if (!AxisVmInputValidation.TryResolveVersion(version, out var versionInfo))
         {
-            return ExampleModelsResult.Fail(ExampleCatalogError.InvalidInput);
+            return ExampleModelsResult.Fail(ExampleCatalogError.InvalidVersion);
         }
 
         if (!AxisVmInputValidation.TryNormalizeProgramType(programType, out var normalizedProgramType))
         {
-            return ExampleModelsResult.Fail(ExampleCatalogError.InvalidInput);
+            return ExampleModelsResult.Fail(ExampleCatalogError.InvalidRequest);
         }
 
         version = versionInfo.InternalVersion;
@@ -261,7 +261,7 @@ public sealed class ProjectsService : IProjectsService, IDisposable
         catch (Exception ex)
         {
             _logger.LogWarning(ex, "Failed to retrieve example catalog");
-            catalogError = ExampleCatalogError.Unexpected;
+            catalogError = ExampleCatalogError.Unknown;
         }
 
         var merged = MergeExamples(
@@ -428,15 +428,15 @@ public sealed class ProjectsService : IProjectsService, IDisposable
                     project?.ThumbnailBase64,
                     IsInstalled: isDownloadable,
                     IsDownloaded: isDownloaded,
-                    IsSharepoint: true,
+                    IsRemoteAvailable: true,
                     LocalPath: project?.FilePath,
-                    SizeBytes: totalSize,
+                    TotalDownloadSize: totalSize,
                     DesignCodeName: project?.DesignCodeName ?? model.Metadata?.DesignCodeName,
                     ProjectName: project?.ProjectName ?? model.Metadata?.ProjectName,
                     Designer: project?.Designer ?? model.Metadata?.Designer,
                     CreateDate: project?.CreateDate ?? model.Metadata?.CreateDate,
                     LastSaveDate: project?.LastSaveDate ?? model.Metadata?.LastSaveDate,
-                    CatalogLanguage: ExampleCatalogService.NormalizeLanguage(uiLanguage)));
+                    Language: ExampleCatalogService.NormalizeLanguage(uiLanguage)));
             }
         }
 
@@ -458,15 +458,15 @@ public sealed class ProjectsService : IProjectsService, IDisposable
                 project.ThumbnailBase64,
                 IsInstalled: !isDownloaded,
                 IsDownloaded: isDownloaded,
-                IsSharepoint: false,
+                IsRemoteAvailable: false,
                 LocalPath: project.FilePath,
-                SizeBytes: project.FileSize,
+                TotalDownloadSize: project.FileSize,
                 DesignCodeName: project.DesignCodeName,
                 ProjectName: project.ProjectName,
                 Designer: project.Designer,
                 CreateDate: project.CreateDate,
                 LastSaveDate: project.LastSaveDate,
-                CatalogLanguage: ExampleCatalogService.NormalizeLanguage(uiLanguage)));
+                Language: ExampleCatalogService.NormalizeLanguage(uiLanguage)));
             matchedFileNames.Add(fileNameWithoutExtension);
         }
 

@@ -129,14 +129,14 @@ public sealed class SettingsService : ISettingsService, IDisposable
             catch (UnauthorizedAccessException ex)
             {
                 _logger.LogError(ex, "LoadSettings failed: {ErrorCode} - Access denied to {Path}",
-                    SettingsError.ReadAccessDenied, _settingsCore.FilePath);
-                return SettingsLoadResult.Fail(SettingsError.ReadAccessDenied);
+                    SettingsError.LoadAccessDenied, _settingsCore.FilePath);
+                return SettingsLoadResult.Fail(SettingsError.LoadAccessDenied);
             }
             catch (IOException ex)
             {
                 _logger.LogError(ex, "LoadSettings failed: {ErrorCode} - IO error reading {Path}",
-                    SettingsError.ReadError, _settingsCore.FilePath);
-                return SettingsLoadResult.Fail(SettingsError.ReadError);
+                    SettingsError.LoadFailed, _settingsCore.FilePath);
+                return SettingsLoadResult.Fail(SettingsError.LoadFailed);
             }
             catch (Exception ex)
             {
@@ -210,20 +210,20 @@ public sealed class SettingsService : ISettingsService, IDisposable
             catch (UnauthorizedAccessException ex)
             {
                 _logger.LogError(ex, "SaveSettings failed: {ErrorCode} - Access denied to {Path}",
-                    SettingsError.WriteAccessDenied, _settingsCore.FilePath);
-                return SettingsSaveResult.Fail(SettingsError.WriteAccessDenied);
+                    SettingsError.SaveAccessDenied, _settingsCore.FilePath);
+                return SettingsSaveResult.Fail(SettingsError.SaveAccessDenied);
             }
             catch (IOException ex) when (ex.Message.Contains("disk space", StringComparison.OrdinalIgnoreCase))
             {
                 _logger.LogError(ex, "SaveSettings failed: {ErrorCode} - Insufficient disk space",
-                    SettingsError.InsufficientSpace);
-                return SettingsSaveResult.Fail(SettingsError.InsufficientSpace);
+                    SettingsError.InsufficientDiskSpace);
+                return SettingsSaveResult.Fail(SettingsError.InsufficientDiskSpace);
             }
             catch (IOException ex)
             {
                 _logger.LogError(ex, "SaveSettings failed: {ErrorCode} - IO error writing to {Path}",
-                    SettingsError.WriteError, _settingsCore.FilePath);
-                return SettingsSaveResult.Fail(SettingsError.WriteError);
+                    SettingsError.SaveFailed, _settingsCore.FilePath);
+                return SettingsSaveResult.Fail(SettingsError.SaveFailed);
             }
             catch (Exception ex)
             {

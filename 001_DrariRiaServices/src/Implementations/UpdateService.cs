@@ -98,12 +98,12 @@ public sealed class UpdateService : IUpdateService, IDisposable
         catch (HttpRequestException ex)
         {
             _logger.LogWarning("Failed to fetch update catalog from {Url} ({Message})", UpdatesXmlUrl, ex.Message);
-            return UpdateInfoResult.Fail(UpdateError.NetworkFailure, version, programType);
+            return UpdateInfoResult.Fail(UpdateError.NetworkError, version, programType);
         }
         catch (TaskCanceledException ex)
         {
             _logger.LogWarning(ex, "Update catalog request was cancelled or timed out");
-            return UpdateInfoResult.Fail(UpdateError.NetworkFailure, version, programType);
+            return UpdateInfoResult.Fail(UpdateError.NetworkError, version, programType);
         }
         catch (XmlException ex)
         {
@@ -125,13 +125,13 @@ public sealed class UpdateService : IUpdateService, IDisposable
                 programType,
                 version,
                 normalizedLanguage);
-            return UpdateInfoResult.Fail(UpdateError.CatalogEntryMissing, version, programType);
+            return UpdateInfoResult.Fail(UpdateError.ReleaseNotFound, version, programType);
         }
 
         var latestName = (string?)languageElement.Element("release");
         var latestUrl = ResolveDownloadUrl(languageElement);
         UpdateRelease latest = !string.IsNullOrWhiteSpace(latestName) && !string.IsNullOrWhiteSpace(latestUrl)
-            ? new UpdateRelease(latestName.Trim(), latestUrl, IsCurrent: true)
+            ? new UpdateRelease(latestName.Trim(), latestUrl, IsNewest: true)
             : null;
 
         var olderReleases = ParseOlderReleases(languageElement);
@@ -211,7 +211,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
                 continue;
             }
 
-            list.Add(new UpdateRelease(name, url, IsCurrent: false));
+            list.Add(new UpdateRelease(name, url, IsNewest: false));
         }
 
         return list;
@@ -368,13 +368,13 @@ public sealed class UpdateService : IUpdateService, IDisposable
 
         if (string.IsNullOrWhiteSpace(release) || string.IsNullOrWhiteSpace(downloadUrl))
         {
-            return UpdateActionResult.Fail(UpdateError.InvalidArgument, release);
+            return UpdateActionResult.Fail(UpdateError.InvalidRequest, release);
         }
 
         if (!Uri.TryCreate(downloadUrl, UriKind.Absolute, out var uri)
             || (uri.Scheme != Uri.UriSchemeHttps && uri.Scheme != Uri.UriSchemeHttp))
         {
-            return UpdateActionResult.Fail(UpdateError.CatalogUrlInvalid, release);
+            return UpdateActionResult.Fail(UpdateError.InvalidUrl, release);
         }
 
         string downloadId;
@@ -383,7 +383,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
         {
             if (_activeDownloadId is not null)
             {
-                return UpdateActionResult.Fail(UpdateError.DownloadInProgress, release);
+                return UpdateActionResult.Fail(UpdateError.DownloadAlreadyRunning, release);
             }
 
             cts = new CancellationTokenSource();
@@ -442,7 +442,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
         try
         {
             Directory.CreateDirectory(Path.GetDirectoryName(destination)!);
-            RaiseProgress(downloadId, release, UpdateDownloadState.Starting, downloaded: 0, total: 0);
+            RaiseProgress(downloadId, release, UpdateDownloadState.Queued, downloaded: 0, total: 0);
 
             long downloaded = 0;
             using (var request = new HttpRequestMessage(HttpMethod.Get, downloadUrl))
@@ -502,7 +502,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
                 return;
             }
 
-            RaiseProgress(downloadId, release, UpdateDownloadState.Installing, downloaded, downloaded);
+            RaiseProgress(downloadId, release, UpdateDownloadState.InstallerRunning, downloaded, downloaded);
 
             using (process)
             {
@@ -520,7 +520,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
                             "Installer for release {Release} completed with exit code {ExitCode}; reboot is required",
                             release,
                             exitCode);
-                        RaiseTerminal(downloadId, release, UpdateDownloadState.Completed, downloaded, downloaded, UpdateError.InstallerRequiresReboot);
+                        RaiseTerminal(downloadId, release, UpdateDownloadState.Completed, downloaded, downloaded, UpdateError.InstallerRebootRequired);
                         break;
                     default:
                         _logger.LogWarning(
@@ -541,7 +541,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
         catch (HttpRequestException ex)
         {
             _logger.LogWarning(ex, "Network error while downloading installer for release {Release}", release);
-            RaiseTerminal(downloadId, release, UpdateDownloadState.Failed, 0, 0, UpdateError.NetworkFailure);
+            RaiseTerminal(downloadId, release, UpdateDownloadState.Failed, 0, 0, UpdateError.NetworkError);
             TryDeleteFile(destination);
         }
         catch (UnauthorizedAccessException ex)
@@ -553,7 +553,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
         catch (IOException ex) when (IsDiskFull(ex))
         {
             _logger.LogError(ex, "Disk full while downloading installer for release {Release}", release);
-            RaiseTerminal(downloadId, release, UpdateDownloadState.Failed, 0, 0, UpdateError.DiskFull);
+            RaiseTerminal(downloadId, release, UpdateDownloadState.Failed, 0, 0, UpdateError.InsufficientDiskSpace);
             TryDeleteFile(destination);
         }
         catch (Exception ex)
@@ -624,14 +624,14 @@ public sealed class UpdateService : IUpdateService, IDisposable
         ProgressChanged?.Invoke(
             this,
             new UpdateDownloadProgress(
-                EventType: "updateDownloadProgress",
+                Type: "updateDownloadProgress",
                 DownloadId: downloadId,
                 Release: release,
                 State: state,
-                Downloaded: downloaded,
-                Total: total,
+                DownloadedBytes: downloaded,
+                TotalBytes: total,
                 Percent: ComputePercent(downloaded, total),
-                Error: null));
+                ErrorCode: null));
     }
 
     private void RaiseTerminal(string downloadId, string release, UpdateDownloadState state, long downloaded, long total, UpdateError error = UpdateError.None)
@@ -646,14 +646,14 @@ public sealed class UpdateService : IUpdateService, IDisposable
         ProgressChanged?.Invoke(
             this,
             new UpdateDownloadProgress(
-                EventType: eventType,
+                Type: eventType,
                 DownloadId: downloadId,
                 Release: release,
                 State: state,
-                Downloaded: downloaded,
-                Total: total,
+                DownloadedBytes: downloaded,
+                TotalBytes: total,
                 Percent: ComputePercent(downloaded, total),
-                Error: error == UpdateError.None ? null : error.ToString()));
+                ErrorCode: error == UpdateError.None ? null : error.ToString()));
     }
 
     private static int ComputePercent(long downloaded, long total)

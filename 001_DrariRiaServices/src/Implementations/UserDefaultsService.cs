@@ -67,7 +67,7 @@ public sealed class UserDefaultsService : IUserDefaultsService
       catch (Exception ex)
       {
         _logger.LogError(ex, "Failed to save user defaults");
-        return UserDefaultsSaveResult.Fail(UserDefaultsError.PersistenceFailed);
+        return UserDefaultsSaveResult.Fail(UserDefaultsError.SaveFailed);
       }
     }
   }

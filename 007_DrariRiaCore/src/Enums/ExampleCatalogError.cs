@@ -4,6 +4,7 @@ public enum ExampleCatalogError
 {
     None = 0,
 
+    InvalidRequest = 100,
     InvalidVersion = 101,
     InvalidLanguage = 102,
 

@@ -204,13 +204,13 @@ public sealed class AxsFileReader(ILogger<AxsFileReader> logger) : IAxsFileReade
         var lastSaveRawOle = BitConverter.ToDouble(data, OffsetLastSaveDateTime);
 
         return new PreviewInfo(
-            DesignCode: designCode,
+            DesignCodeByte: designCode,
             DesignCodeName: MapDesignCode(designCode),
-            CreatedUtc: SafeFromOADate(createRawOle),
-            ModifiedUtc: SafeFromOADate(lastSaveRawOle),
+            CreateDate: SafeFromOADate(createRawOle),
+            LastSaveDate: SafeFromOADate(lastSaveRawOle),
             Version: ReadNullTerminatedUnicode(data, OffsetVersionCharA, VersionMaxChars),
             ProjectName: ReadNullTerminatedUnicode(data, OffsetMunkaCharA, NameMaxChars),
-            DesignerName: ReadNullTerminatedUnicode(data, OffsetTervezoCharA, NameMaxChars));
+            Designer: ReadNullTerminatedUnicode(data, OffsetTervezoCharA, NameMaxChars));
     }
 
     private static string ReadNullTerminatedUnicode(byte[] data, int offset, int maxChars)

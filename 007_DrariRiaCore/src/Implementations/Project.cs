@@ -27,15 +27,15 @@ public sealed class Project : IProject
         try { size = new FileInfo(filePath).Length; } catch { }
 
         return new ProjectInfo(
-            FullPath: filePath,
+            FilePath: filePath,
             FileName: Path.GetFileName(filePath),
-            LastWritten: lastWritten,
-            Size: size,
-            ThumbPath: thumbnail,
+            LastOpened: lastWritten,
+            FileSize: size,
+            ThumbnailBase64: thumbnail,
             DesignCodeName: preview?.DesignCodeName,
             ProjectName: preview?.ProjectName,
             Designer: preview?.Designer,
-            CreatedOn: File.GetCreationTime(filePath),
-            ModifiedOn: lastWritten);
+            CreateDate: File.GetCreationTime(filePath),
+            LastSaveDate: lastWritten);
     }
 }

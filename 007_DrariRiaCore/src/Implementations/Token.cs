@@ -16,11 +16,13 @@ public sealed class Token : IToken
         _logger = logger;
     }
 
-    public void SaveToken(string token, string? distributorId = null)
+    public void SaveToken(string token, string? distributorId = null, TimeSpan? expiresIn = null)
     {
         ArgumentException.ThrowIfNullOrWhiteSpace(token);
         Directory.CreateDirectory(AppPaths.LocalFolder);
-        var json = JsonSerializer.SerializeToUtf8Bytes(new StoredSession(token, distributorId));
+        // A refreshed token keeps the lifetime chosen at login (stay logged in: 10 years, else 24 hours).
+        var expiresAt = expiresIn.HasValue ? DateTime.UtcNow + expiresIn.Value : LoadSession()?.ExpiresAtUtc;
+        var json = JsonSerializer.SerializeToUtf8Bytes(new StoredSession(token, distributorId, expiresAt));
         var encrypted = ProtectedData.Protect(json, null, DataProtectionScope.CurrentUser);
         File.WriteAllBytes(AppPaths.SessionFile, encrypted);
     }
@@ -39,10 +41,11 @@ public sealed class Token : IToken
         var content = System.Text.Encoding.UTF8.GetString(decrypted);
         if (!content.StartsWith('{'))
             return new StoredSession(content);
-        return JsonSerializer.Deserialize<StoredSession>(content);
+        var session = JsonSerializer.Deserialize<StoredSession>(content);
+        return session?.ExpiresAtUtc < DateTime.UtcNow ? null : session;
     }
 
-    private sealed record StoredSession(string Token, string? DistributorId = null);
+    private sealed record StoredSession(string Token, string? DistributorId = null, DateTime? ExpiresAtUtc = null);
 
 
     public string? LoadValidToken()
@@ -67,15 +70,15 @@ public sealed class Token : IToken
         if (File.Exists(AppPaths.SessionFile))
             File.Delete(AppPaths.SessionFile);
     }
-    public bool HasValidToken()
+    public bool HasValidToken(string? token = null)
     {
-        var expiration = GetTokenExpiration();
+        var expiration = GetTokenExpiration(token);
         return expiration.HasValue && expiration.Value > DateTime.UtcNow;
     }
 
-    public DateTime? GetTokenExpiration()
+    public DateTime? GetTokenExpiration(string? token = null)
     {
-        var token = LoadToken();
+        token ??= LoadToken();
         if (string.IsNullOrEmpty(token)) return null;
         
         try
@@ -115,6 +118,30 @@ public sealed class Token : IToken
         {
             _logger.LogWarning(ex, "Failed to read token claims");
             return (null!, null!, null!);
+        }
+    }
+
+    /// <summary>
+    /// Recovers the session token from the server's encrypted MFA key: AES-256-GCM
+    /// (base64 of nonce[12] | ciphertext | tag[16]) under a key derived with
+    /// PBKDF2-HMAC-SHA256 (100,000 iterations) from the one-time code, salted with the
+    /// lower-case email. Returns null when the code is wrong or the key is malformed.
+    /// </summary>
+    public string? DecryptOtp(string email, string encryptedKey, string code)
+    {
+        try
+        {
+            var data = Convert.FromBase64String(encryptedKey);
+            var key = Rfc2898DeriveBytes.Pbkdf2(code.Trim(), System.Text.Encoding.UTF8.GetBytes(email.Trim().ToLowerInvariant()), 100_000, HashAlgorithmName.SHA256, 32);
+            var plain = new byte[data.Length - 28];
+            using var aes = new AesGcm(key, 16);
+            aes.Decrypt(data.AsSpan(0, 12), data.AsSpan(12, plain.Length), data.AsSpan(data.Length - 16), plain);
+            return System.Text.Encoding.UTF8.GetString(plain);
+        }
+        catch (Exception ex) when (ex is CryptographicException or FormatException or ArgumentException or OverflowException)
+        {
+            _logger.LogWarning("One-time code did not decrypt the session key");
+            return null;
         }
     }
 }

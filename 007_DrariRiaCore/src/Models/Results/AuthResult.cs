@@ -1,3 +1,4 @@
+using System.Text.Json.Serialization;
 using DrariRia.Core.Enums;
 
 namespace DrariRia.Core.Models.Results;
@@ -22,4 +23,14 @@ public sealed record AuthResult(
         new(true, AuthError.None, profileName, email, supportUrl, distributorId);
 
     public static AuthResult Fail(AuthError code) => new(false, code);
+
+    /// <summary>True when the server asks for a one-time code; finish with <see cref="ContinueWithOtp"/>.</summary>
+    public bool IsOtpRequired { get; init; }
+
+    /// <summary>Finishes an OTP login with the code the user entered; may be retried after a wrong code.</summary>
+    [JsonIgnore]
+    public Func<string, AuthResult>? ContinueWithOtp { get; init; }
+
+    public static AuthResult OtpRequired(string? encryptedKey, Func<string, AuthResult> onContinue) =>
+        new(false) { IsOtpRequired = true, ContinueWithOtp = onContinue };
 }
