@@ -7,6 +7,10 @@ namespace AxisVM
 [ComImport, Guid("E9CA118B-AC31-4E01-89BF-47421A422DD4"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("AxisVM.IAxisVMIncrementFunctionsEvents\0\0")]
     public class AxisVMIncrementFunctionsClass : IAxisVMIncrementFunctions, AxisVMIncrementFunctions, IAxisVMIncrementFunctionsEvents_Event
     {
+      // Events of IAxisVMIncrementFunctionsEvents_Event, which the dump of this class omits.
+      public virtual extern event IAxisVMIncrementFunctionsEvents_ClearedEventHandler Cleared;
+      public virtual extern event IAxisVMIncrementFunctionsEvents_DeletedEventHandler Deleted;
+      public virtual extern event IAxisVMIncrementFunctionsEvents_ErrorEventHandler Error;
       [MethodImpl(MethodImplOptions.InternalCall), DispId(202)]
       public virtual extern int Clear();
       [MethodImpl(MethodImplOptions.InternalCall), DispId(203)]
@@ -42,6 +46,10 @@ namespace AxisVM
 [ComImport, Guid("6100DFEC-ABDE-4BF3-BBE1-461DE33ED191"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("AxisVM.IAxisVMLayersEvents\0\0")]
     public class AxisVMLayersClass : IAxisVMLayers, AxisVMLayers, IAxisVMLayersEvents_Event
     {
+      // Events of IAxisVMLayersEvents_Event, which the dump of this class omits.
+      public virtual extern event IAxisVMLayersEvents_ClearedEventHandler Cleared;
+      public virtual extern event IAxisVMLayersEvents_DeletedEventHandler Deleted;
+      public virtual extern event IAxisVMLayersEvents_ErrorEventHandler Error;
       [DispId(203), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
       public virtual extern ELayerPenStyle get_PenStyle([In] int LayerIndex);
       [MethodImpl(MethodImplOptions.InternalCall), DispId(203), SpecialName]

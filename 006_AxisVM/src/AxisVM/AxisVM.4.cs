@@ -143,6 +143,22 @@ namespace AxisVM {
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMModelsEvents\0\0")]
     [System.Runtime.InteropServices.Guid("05F90A2D-EF2D-4286-9F97-664A63BD3549")]
     public class AxisVMModelsClass : IAxisVMModels, AxisVMModels, IAxisVMModelsEvents_Event {
+        // Events of IAxisVMModelsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMModelsEvents_AfterMessageDisplayEventHandler AfterMessageDisplay;
+        public virtual extern event IAxisVMModelsEvents_BeforeMessageDisplayEventHandler BeforeMessageDisplay;
+        public virtual extern event IAxisVMModelsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMModelsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMModelsEvents_DirectObjectDrawTaskChangedEventHandler DirectObjectDrawTaskChanged;
+        public virtual extern event IAxisVMModelsEvents_DisplayedErrorsEventHandler DisplayedErrors;
+        public virtual extern event IAxisVMModelsEvents_ErrorEventHandler Error;
+        public virtual extern event IAxisVMModelsEvents_FileChangedEventHandler FileChanged;
+        public virtual extern event IAxisVMModelsEvents_MainProgressEventHandler MainProgress;
+        public virtual extern event IAxisVMModelsEvents_ModelChangedEventHandler ModelChanged;
+        public virtual extern event IAxisVMModelsEvents_ModelClosedEventHandler ModelClosed;
+        public virtual extern event IAxisVMModelsEvents_ModelLoadedEventHandler ModelLoaded;
+        public virtual extern event IAxisVMModelsEvents_ModelSavedEventHandler ModelSaved;
+        public virtual extern event IAxisVMModelsEvents_NewModelEventHandler NewModel;
+        public virtual extern event IAxisVMModelsEvents_SelectionProcessingChangedEventHandler SelectionProcessingChanged;
         
         [System.Runtime.InteropServices.DispId(203)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -156,6 +172,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMMovingLoadOnBeamEvents\0\0")]
     [System.Runtime.InteropServices.Guid("4842A4F8-DB16-4FBE-B91F-3F4CE9262E74")]
     public class AxisVMMovingLoadOnBeamClass : IAxisVMMovingLoadOnBeam, AxisVMMovingLoadOnBeam, IAxisVMMovingLoadOnBeamEvents_Event {
+        // Events of IAxisVMMovingLoadOnBeamEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMMovingLoadOnBeamEvents_ErrorEventHandler Error;
         
         [System.Runtime.InteropServices.DispId(202)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -197,6 +215,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMMovingLoadOnDomainEvents\0\0")]
     [System.Runtime.InteropServices.Guid("77E41D19-559E-468F-9822-83CBAB484C1E")]
     public class AxisVMMovingLoadOnDomainClass : IAxisVMMovingLoadOnDomain, AxisVMMovingLoadOnDomain, IAxisVMMovingLoadOnDomainEvents_Event {
+        // Events of IAxisVMMovingLoadOnDomainEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMMovingLoadOnDomainEvents_ErrorEventHandler Error;
         
         [System.Runtime.InteropServices.DispId(202)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -238,6 +258,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMMovingLoadsEvents\0\0")]
     [System.Runtime.InteropServices.Guid("502206FA-BE77-421B-8D13-94F06FAB63DF")]
     public class AxisVMMovingLoadsClass : IAxisVMMovingLoads, AxisVMMovingLoads, IAxisVMMovingLoadsEvents_Event {
+        // Events of IAxisVMMovingLoadsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMMovingLoadsEvents_ErrorEventHandler Error;
         
         [System.Runtime.InteropServices.DispId(202)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -9,6 +9,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public class AxisVMResultsClass : IAxisVMResults, AxisVMResults, IAxisVMResultsEvents_Event {
+        // Events of IAxisVMResultsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMResultsEvents_ErrorEventHandler Error;
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -158,6 +160,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public class AxisVMRigidBodiesClass : IAxisVMRigidBodies, AxisVMRigidBodies, IAxisVMRigidBodiesEvents_Event {
+        // Events of IAxisVMRigidBodiesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMRigidBodiesEvents_ErrorEventHandler Error;
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(202)]

@@ -6,6 +6,8 @@ namespace AxisVM {
     [ComImport, Guid("A4405FE5-4742-44B8-8FA5-F88B1ADAAF20"),
      TypeLibType((short)2), ClassInterface((short)0), ComSourceInterfaces("AxisVM.IAxisVMCrackWidthEvents\0\0")]
     public class AxisVMCrackWidthClass : IAxisVMCrackWidth, AxisVMCrackWidth, IAxisVMCrackWidthEvents_Event {
+        // Events of IAxisVMCrackWidthEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCrackWidthEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(202)]
         public virtual extern int GetCrackWidthsByLoadCaseId([In] int SurfaceId, [In] int LoadCaseId, [In] int LoadLevel, [In] EAnalysisType AnalysisType, [In, Out] ref RCrackWidths CrackWidths, [MarshalAs(UnmanagedType.BStr)] out string Combination);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(203)]

@@ -9,6 +9,10 @@ namespace AxisVM {
         IAxisVMCriticalGroupCombinations,
         AxisVMCriticalGroupCombinations,
         IAxisVMCriticalGroupCombinationsEvents_Event {
+        // Events of IAxisVMCriticalGroupCombinationsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCriticalGroupCombinationsEvents_ChangedEventHandler Changed;
+        public virtual extern event IAxisVMCriticalGroupCombinationsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMCriticalGroupCombinationsEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(202)]
         public virtual extern int Clear();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(203)]

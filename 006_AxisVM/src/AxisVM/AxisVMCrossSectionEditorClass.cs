@@ -8,6 +8,8 @@ namespace AxisVM {
         IAxisVMCrossSectionEditor,
         AxisVMCrossSectionEditor,
         IAxisVMCrossSectionEditorEvents_Event {
+        // Events of IAxisVMCrossSectionEditorEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCrossSectionEditorEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall),
          DispId(201)]
         public virtual extern int AddCustomWithUserParams([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Interface)] AxisVMPolygon2dList ShapePolygonList, [In] ECrossSectionProcess Process, [In] double b, [In] double h, [In] double tf, [In] double tw, [In] double Alpha, [In] double Yg, [In] double Zg, [In, Out] ref RCrossSectionUserParams CrossSectionUserParams);

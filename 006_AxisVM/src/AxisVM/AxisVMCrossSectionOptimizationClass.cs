@@ -10,6 +10,11 @@ namespace AxisVM
 	[ComSourceInterfaces("AxisVM.IAxisVMCrossSectionOptimizationEvents\0\0")]
 	public partial class AxisVMCrossSectionOptimizationClass : IAxisVMCrossSectionOptimization, AxisVMCrossSectionOptimization, IAxisVMCrossSectionOptimizationEvents_Event
 	{
+		// Events of IAxisVMCrossSectionOptimizationEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMCrossSectionOptimizationEvents_ClearedEventHandler Cleared;
+		public virtual extern event IAxisVMCrossSectionOptimizationEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMCrossSectionOptimizationEvents_ErrorEventHandler Error;
+		public virtual extern event IAxisVMCrossSectionOptimizationEvents_MainProgressEventHandler MainProgress;
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(203)]

@@ -7,6 +7,10 @@ namespace AxisVM
     [ComImport, ComSourceInterfaces(typeof(IAxisVMCrossSectionsEvents)), ClassInterface((short) 0), Guid("4F6A718E-A6EC-483C-8CFC-D06E68B555C6"), TypeLibType((short) 2)]
     public class AxisVMCrossSectionsClass : IAxisVMCrossSections, AxisVMCrossSections, IAxisVMCrossSectionsEvents_Event
     {
+        // Events of IAxisVMCrossSectionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCrossSectionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMCrossSectionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMCrossSectionsEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb)]
         public virtual extern int Delete([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcc)]

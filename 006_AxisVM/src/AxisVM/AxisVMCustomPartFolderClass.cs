@@ -18,6 +18,8 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMCustomPartFolderClass : IAxisVMCustomPartFolder, AxisVMCustomPartFolder, IAxisVMCustomPartFolderEvents_Event
     {
+        // Events of IAxisVMCustomPartFolderEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCustomPartFolderEvents_ErrorEventHandler Error;
         
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -18,6 +18,8 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMCustomPartsClass : IAxisVMCustomParts, AxisVMCustomParts, IAxisVMCustomPartsEvents_Event
     {
+        // Events of IAxisVMCustomPartsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCustomPartsEvents_ErrorEventHandler Error;
         
         [DispId(202)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

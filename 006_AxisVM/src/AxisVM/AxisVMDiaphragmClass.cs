@@ -18,6 +18,8 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMDiaphragmClass : IAxisVMDiaphragm, AxisVMDiaphragm, IAxisVMDiaphragmEvents_Event
     {
+        // Events of IAxisVMDiaphragmEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDiaphragmEvents_ErrorEventHandler Error;
         
         [DispId(202)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -13,6 +13,10 @@ namespace AxisVM
 	[ComImport(), Guid("9DAF2B11-FA7D-4C75-A2E6-E7FA07AA08B8"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMDimensionsEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class AxisVMDimensionsClass : IAxisVMDimensions, AxisVMDimensions, IAxisVMDimensionsEvents_Event
 	{
+        // Events of IAxisVMDimensionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDimensionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMDimensionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMDimensionsEvents_ErrorEventHandler Error;
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(202)]

@@ -9,6 +9,8 @@ namespace AxisVM
     [ComImport]
     public class AxisVMDisplacementsClass : IAxisVMDisplacements, AxisVMDisplacements, IAxisVMDisplacementsEvents_Event
     {
+        // Events of IAxisVMDisplacementsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDisplacementsEvents_ErrorEventHandler Error;
         [DispId(201)]
         public virtual extern int GetNodalDisplacementByLoadCaseId([In] int NodeId, [In] int LoadCaseId, [In] int LoadLevelOrModeShapeOrTimeStep, [In] EAnalysisType AnalysisType, [In] ELongBoolean WithReinforcement, [In, Out] ref RDisplacementValues Displacement, [MarshalAs(UnmanagedType.BStr)] out string Combination);
 

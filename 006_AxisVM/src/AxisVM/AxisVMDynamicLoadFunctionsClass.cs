@@ -15,6 +15,10 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMDynamicLoadFunctionsClass : IAxisVMDynamicLoadFunctions, AxisVMDynamicLoadFunctions, IAxisVMDynamicLoadFunctionsEvents_Event
     {
+        // Events of IAxisVMDynamicLoadFunctionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDynamicLoadFunctionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMDynamicLoadFunctionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMDynamicLoadFunctionsEvents_ErrorEventHandler Error;
         [DispId(0xca)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern /*virtual*/ int Clear();

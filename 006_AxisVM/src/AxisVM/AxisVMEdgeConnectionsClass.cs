@@ -10,6 +10,10 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMEdgeConnectionsClass : IAxisVMEdgeConnections, AxisVMEdgeConnections, IAxisVMEdgeConnectionsEvents_Event
     {
+        // Events of IAxisVMEdgeConnectionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMEdgeConnectionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMEdgeConnectionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMEdgeConnectionsEvents_ErrorEventHandler Error;
         [DispId(0xc9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern /*virtual*/ int Add([In, Out] ref REdgeConnectionRec EdgeConnectionRec);

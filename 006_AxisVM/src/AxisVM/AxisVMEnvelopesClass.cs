@@ -14,6 +14,8 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMEnvelopesClass : IAxisVMEnvelopes, AxisVMEnvelopes, IAxisVMEnvelopesEvents_Event
     {
+        // Events of IAxisVMEnvelopesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMEnvelopesEvents_ErrorEventHandler Error;
         [DispId(0xca)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern /*virtual*/ int ClearUserEnvelopes();

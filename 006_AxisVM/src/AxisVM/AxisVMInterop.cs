@@ -8,6 +8,11 @@ namespace AxisVM
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E555FDF6-46C4-472C-94AB-A9F3FE33B1B0"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMMembersEvents\0\0")]
 	public class AxisVMMembersClass : IAxisVMMembers, AxisVMMembers, IAxisVMMembersEvents_Event
 	{
+		// Events of IAxisVMMembersEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMMembersEvents_AfterDeletedEventHandler AfterDeleted;
+		public virtual extern event IAxisVMMembersEvents_ClearedEventHandler Cleared;
+		public virtual extern event IAxisVMMembersEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMMembersEvents_ErrorEventHandler Error;
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(203)]
 		public virtual extern int Delete([In] int Index);
 		
@@ -138,6 +143,10 @@ namespace AxisVM
 	[ComImport, ComSourceInterfaces("AxisVM.IAxisVMMembersSupportsEvents\0\0"), Guid("8964B8CC-8B3C-4B3D-85D6-2B1F34E9A540"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class AxisVMMembersSupportsClass : IAxisVMMembersSupports, AxisVMMembersSupports, IAxisVMMembersSupportsEvents_Event
 	{
+		// Events of IAxisVMMembersSupportsEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMMembersSupportsEvents_ClearedEventHandler Cleared;
+		public virtual extern event IAxisVMMembersSupportsEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMMembersSupportsEvents_ErrorEventHandler Error;
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(203), SpecialName]
 		public virtual extern ELongBoolean get_HasFooting([In] int Index);
 		

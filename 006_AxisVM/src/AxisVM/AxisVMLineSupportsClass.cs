@@ -8,6 +8,10 @@ namespace AxisVM
     [ComImport]
     public class AxisVMLineSupportsClass : IAxisVMLineSupports, AxisVMLineSupports, IAxisVMLineSupportsEvents_Event
     {
+        // Events of IAxisVMLineSupportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLineSupportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLineSupportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLineSupportsEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0xcb)]
         public virtual extern ELongBoolean get_Selected([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0xcb)]

@@ -7,6 +7,11 @@ namespace AxisVM
     [ComImport, Guid("16DBCF63-2CDD-4CEA-A399-D73ED0972E72"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMLinesEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMLinesClass : IAxisVMLines, AxisVMLines, IAxisVMLinesEvents_Event
     {
+        // Events of IAxisVMLinesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLinesEvents_AfterDeletedEventHandler AfterDeleted;
+        public virtual extern event IAxisVMLinesEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLinesEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLinesEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
         public virtual extern int Delete([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]

@@ -7,6 +7,10 @@ namespace AxisVM
     [ComImport, Guid("A37DC722-0848-4BA7-857D-F38A78DB4ECA"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMLinkElementsEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMLinkElementsClass : IAxisVMLinkElements, AxisVMLinkElements, IAxisVMLinkElementsEvents_Event
     {
+        // Events of IAxisVMLinkElementsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLinkElementsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLinkElementsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLinkElementsEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
         public virtual extern int AddNN([In, Out] ref RNNLinkElementRec NNLinkElementRec);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]

@@ -7,6 +7,10 @@ namespace AxisVM
     [ComImport, Guid("BC479C5C-1E25-4887-99D7-0DAB473A2137"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMLoadCasesEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMLoadCasesClass : IAxisVMLoadCases, AxisVMLoadCases, IAxisVMLoadCasesEvents_Event
     {
+        // Events of IAxisVMLoadCasesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLoadCasesEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLoadCasesEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLoadCasesEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0xcb)]
         public virtual extern ELoadCaseType get_LoadCaseType([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0xcc)]

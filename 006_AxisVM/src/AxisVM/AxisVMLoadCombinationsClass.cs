@@ -7,6 +7,10 @@ namespace AxisVM
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(IAxisVMLoadCombinationsEvents))]
     public class AxisVMLoadCombinationsClass : IAxisVMLoadCombinations, AxisVMLoadCombinations, IAxisVMLoadCombinationsEvents_Event
     {
+        // Events of IAxisVMLoadCombinationsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLoadCombinationsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLoadCombinationsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLoadCombinationsEvents_ErrorEventHandler Error;
 
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         public extern virtual AxisVM.ECombinationType get_CombinationType([System.Runtime.InteropServices.InAttribute()] int Index);

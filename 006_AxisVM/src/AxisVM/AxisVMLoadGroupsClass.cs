@@ -7,6 +7,10 @@ namespace AxisVM
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(IAxisVMLoadGroupsEvents))]
     public class AxisVMLoadGroupsClass : IAxisVMLoadGroups, AxisVMLoadGroups, IAxisVMLoadGroupsEvents_Event
     {
+        // Events of IAxisVMLoadGroupsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLoadGroupsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLoadGroupsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLoadGroupsEvents_ErrorEventHandler Error;
 
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         public extern virtual int Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] AxisVM.ELoadGroupType LoadGroupType, [System.Runtime.InteropServices.InAttribute()] AxisVM.ELongBoolean SimultExc, [System.Runtime.InteropServices.InAttribute()] AxisVM.EGroupCombinationType CombinationType);

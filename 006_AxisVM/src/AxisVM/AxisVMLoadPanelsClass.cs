@@ -7,6 +7,10 @@ namespace AxisVM
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(IAxisVMLoadPanelsEvents))]
     public class AxisVMLoadPanelsClass : IAxisVMLoadPanels, AxisVMLoadPanels, IAxisVMLoadPanelsEvents_Event
     {
+        // Events of IAxisVMLoadPanelsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLoadPanelsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLoadPanelsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLoadPanelsEvents_ErrorEventHandler Error;
 
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         public extern virtual int Delete([System.Runtime.InteropServices.InAttribute()] int Index);

@@ -12,6 +12,10 @@ namespace AxisVM
     [ClassInterface(ClassInterfaceType.None)]
     public class AxisVMLoadsClass : IAxisVMLoads, AxisVMLoads, IAxisVMLoadsEvents_Event
     {
+        // Events of IAxisVMLoadsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMLoadsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMLoadsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMLoadsEvents_ErrorEventHandler Error;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(203)]

@@ -10,6 +10,8 @@ namespace AxisVM
 	Guid("4BF60288-1AB1-41F9-874C-79C28D438C83"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class AxisVMLogicalPartsClass : IAxisVMLogicalParts, AxisVMLogicalParts, IAxisVMLogicalPartsEvents_Event
 	{
+		// Events of IAxisVMLogicalPartsEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMLogicalPartsEvents_ErrorEventHandler Error;
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(201)]
 		public virtual extern int GetBy_Material([In] System.Int32 MaterialId, [In] ELongBoolean SelectParts, [In] ESelectMode SelectMode, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(RPartItem))] ref System.Array PartItems);
 

@@ -10,6 +10,10 @@ namespace AxisVM {
     [GuidAttribute("BC82CBC3-CB93-4C28-B676-045E5F71E89A")]
     [TypeLibTypeAttribute(((short)(2)))]
     public class AxisVMNodalSupportsClass : IAxisVMNodalSupports, AxisVMNodalSupports, IAxisVMNodalSupportsEvents_Event {
+        // Events of IAxisVMNodalSupportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMNodalSupportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMNodalSupportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMNodalSupportsEvents_ErrorEventHandler Error;
         
         [DispIdAttribute(203)]
         public virtual extern ELongBoolean get_Selected([In] int Index);

@@ -10,6 +10,10 @@ namespace AxisVM {
     [GuidAttribute("AEC790CD-C7FF-430D-89CC-BF900D93B3DB")]
     [TypeLibTypeAttribute(((short)(2)))]
     public class AxisVMNodesClass : IAxisVMNodes, AxisVMNodes, IAxisVMNodesEvents_Event {
+        // Events of IAxisVMNodesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMNodesEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMNodesEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMNodesEvents_ErrorEventHandler Error;
         
         [DispIdAttribute(205)]
         public virtual extern int Add([In] double x, [In] double y, [In] double z);

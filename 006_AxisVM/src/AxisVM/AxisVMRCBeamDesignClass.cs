@@ -13,6 +13,8 @@ namespace AxisVM
       AxisVMRCBeamDesign,
       IAxisVMRCBeamDesignEvents_Event
     {
+        // Events of IAxisVMRCBeamDesignEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMRCBeamDesignEvents_ErrorEventHandler Error;
         [DispId(202)]
         public virtual extern int GetLines(out Array LineIds);
 

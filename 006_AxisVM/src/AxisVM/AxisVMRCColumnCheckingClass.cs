@@ -13,6 +13,8 @@ namespace AxisVM
       AxisVMRCColumnChecking,
       IAxisVMRCColumnCheckingEvents_Event
     {
+        // Events of IAxisVMRCColumnCheckingEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMRCColumnCheckingEvents_ErrorEventHandler Error;
         [DispId(201)]
         public virtual extern int GenererateNMInteractionDiagByLine([In] int LineId, out Array N, out Array ItemCounts, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof (RMyMzFi))] out Array MyMzFi);
 

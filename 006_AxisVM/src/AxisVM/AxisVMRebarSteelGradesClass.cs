@@ -14,6 +14,10 @@ namespace AxisVM
       AxisVMRebarSteelGrades,
       IAxisVMRebarSteelGradesEvents_Event
     {
+        // Events of IAxisVMRebarSteelGradesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMRebarSteelGradesEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMRebarSteelGradesEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMRebarSteelGradesEvents_ErrorEventHandler Error;
         [DispId(202)]
         public virtual extern int Clear();
 

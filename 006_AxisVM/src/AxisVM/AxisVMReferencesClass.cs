@@ -13,6 +13,10 @@ namespace AxisVM
       AxisVMReferences,
       IAxisVMReferencesEvents_Event
     {
+        // Events of IAxisVMReferencesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMReferencesEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMReferencesEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMReferencesEvents_ErrorEventHandler Error;
         [DispId(203)]
         public virtual extern int Delete([In] int Index);
 

@@ -6,6 +6,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMReinforcementCheckEvents")]
     [System.Runtime.InteropServices.GuidAttribute("BE23B0FD-B72D-40FA-A7B1-77E0CE9FE7CB")]
     public class AxisVMReinforcementCheckClass : IAxisVMReinforcementCheck, AxisVMReinforcementCheck, IAxisVMReinforcementCheckEvents_Event {
+        // Events of IAxisVMReinforcementCheckEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMReinforcementCheckEvents_ErrorEventHandler Error;
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(202)]

@@ -8,6 +8,10 @@ namespace AxisVM {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMReportsEvents")]
     [System.Runtime.InteropServices.GuidAttribute("CC401FBD-E654-427E-B3AC-25B5ACD65E13")]
     public class AxisVMReportsClass : IAxisVMReports, AxisVMReports, IAxisVMReportsEvents_Event {
+        // Events of IAxisVMReportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMReportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMReportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMReportsEvents_ErrorEventHandler Error;
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(203)]

@@ -11,6 +11,10 @@ namespace AxisVM
     [ComSourceInterfaces("AxisVM.IAxisVMSectionsEvents\0\0")]
     public class AxisVMSectionsClass : IAxisVMSections, AxisVMSections, IAxisVMSectionsEvents_Event
     {
+        // Events of IAxisVMSectionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMSectionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMSectionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMSectionsEvents_ErrorEventHandler Error;
         [DispId(202)]
         public virtual extern int Clear();
 

@@ -26,6 +26,8 @@ namespace AxisVM
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AxisVMStressesClass : IAxisVMStresses, AxisVMStresses, IAxisVMStressesEvents_Event
 	{
+		// Events of IAxisVMStressesEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMStressesEvents_ErrorEventHandler Error;
 		// Methods
 
 		[DispId(201)]

@@ -10,6 +10,10 @@ namespace AxisVM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMStructuralGridsClass : IAxisVMStructuralGrids, AxisVMStructuralGrids, IAxisVMStructuralGridsEvents_Event {
+        // Events of IAxisVMStructuralGridsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMStructuralGridsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMStructuralGridsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMStructuralGridsEvents_ErrorEventHandler Error;
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(203)]

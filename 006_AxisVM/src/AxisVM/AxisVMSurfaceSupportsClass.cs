@@ -10,6 +10,10 @@ namespace AxisVM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMSurfaceSupportsClass : IAxisVMSurfaceSupports, AxisVMSurfaceSupports, IAxisVMSurfaceSupportsEvents_Event {
+        // Events of IAxisVMSurfaceSupportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMSurfaceSupportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMSurfaceSupportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMSurfaceSupportsEvents_ErrorEventHandler Error;
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]

@@ -10,6 +10,10 @@ namespace AxisVM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMSurfacesClass : IAxisVMSurfaces, AxisVMSurfaces, IAxisVMSurfacesEvents_Event {
+        // Events of IAxisVMSurfacesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMSurfacesEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMSurfacesEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMSurfacesEvents_ErrorEventHandler Error;
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]

@@ -8,6 +8,10 @@ namespace AxisVM
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMTimberDesignMembersEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("38C1B96B-36FD-4E26-BFFC-8871C55DA5B5")]
     public class AxisVMTimberDesignMembersClass : IAxisVMTimberDesignMembers, AxisVMTimberDesignMembers, IAxisVMTimberDesignMembersEvents_Event {
+        // Events of IAxisVMTimberDesignMembersEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMTimberDesignMembersEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMTimberDesignMembersEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMTimberDesignMembersEvents_ErrorEventHandler Error;
         [System.Runtime.InteropServices.DispIdAttribute(201)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int Add([In, Out] ref AxisVM.RTimberDesignParameters TimberDesignParameters, [In] System.Array LineIds);

@@ -8,6 +8,8 @@ namespace AxisVM
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("FD6A9F9B-6BD7-4FBE-8A5A-588D3D0B4D4C")]
     public class AxisVMTimberDesignResultsClass : IAxisVMTimberDesignResults, AxisVMTimberDesignResults, IAxisVMTimberDesignResultsEvents_Event {
+        // Events of IAxisVMTimberDesignResultsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMTimberDesignResultsEvents_ErrorEventHandler Error;
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetTimberDesignResultsByLoadCaseId([In] int TimberDesignMemberId, [In] int LoadCaseId, [In] int LoadLevel, [In] AxisVM.EAnalysisType AnalysisType, out int ResultsPerSection, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(AxisVM.RTimberDesignResult))] out System.Array TimberDesignResults, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string Combination);

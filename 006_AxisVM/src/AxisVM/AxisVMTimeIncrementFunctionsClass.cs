@@ -7,6 +7,10 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class AxisVMTimeIncrementFunctionsClass : IAxisVMTimeIncrementFunctions, AxisVMTimeIncrementFunctions, IAxisVMTimeIncrementFunctionsEvents_Event
     {
+        // Events of IAxisVMTimeIncrementFunctionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMTimeIncrementFunctionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMTimeIncrementFunctionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMTimeIncrementFunctionsEvents_ErrorEventHandler Error;
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(202)]
         public virtual extern int Clear();

@@ -7,6 +7,8 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class AxisVMVelocityClass : IAxisVMVelocity, AxisVMVelocity, IAxisVMVelocityEvents_Event
     {
+        // Events of IAxisVMVelocityEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMVelocityEvents_ErrorEventHandler Error;
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(201)]
         public virtual extern int GetNodalVelocityByLoadCaseId([global::System.Runtime.InteropServices.InAttribute()] int NodeId, [global::System.Runtime.InteropServices.InAttribute()] int LoadCaseId, [global::System.Runtime.InteropServices.InAttribute()] int TimeStep, [global::System.Runtime.InteropServices.InAttribute()] EAnalysisType AnalysisType, [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.OutAttribute()] ref RVelocityValues VelocityValues, [global::System.Runtime.InteropServices.OutAttribute()][global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string Combination);

@@ -7,6 +7,10 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class AxisVMVirtualBeamsClass : IAxisVMVirtualBeams, AxisVMVirtualBeams, IAxisVMVirtualBeamsEvents_Event
     {
+        // Events of IAxisVMVirtualBeamsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMVirtualBeamsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMVirtualBeamsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMVirtualBeamsEvents_ErrorEventHandler Error;
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(203)]

@@ -10,6 +10,10 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class AxisVMWindowsClass : global::AxisVM.IAxisVMWindows, global::AxisVM.AxisVMWindows, global::AxisVM.IAxisVMWindowsEvents_Event
     {
+        // Events of IAxisVMWindowsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMWindowsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMWindowsEvents_ErrorEventHandler Error;
+        public virtual extern event IAxisVMWindowsEvents_NewEventHandler New;
     
         [global::System.Runtime.InteropServices.DispIdAttribute(205)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -11,6 +11,10 @@ namespace AxisVM
     [ComImport]
     public class AxisVMSeismicStoreysClass : IAxisVMSeismicStoreys, AxisVMSeismicStoreys, IAxisVMSeismicStoreysEvents_Event
     {
+        // Events of IAxisVMSeismicStoreysEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMSeismicStoreysEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMSeismicStoreysEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMSeismicStoreysEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(202)]
         public virtual extern int Clear();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(203)]
@@ -51,6 +55,8 @@ namespace AxisVM
     [ComImport]
     public class AxisVMSettingsClass : IAxisVMSettings, AxisVMSettings, IAxisVMSettingsEvents_Event
     {
+        // Events of IAxisVMSettingsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMSettingsEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(205)]
         public virtual extern int GetPlaneTolerance([In, Out] ref RPlaneTolerance Value);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(206)]
@@ -115,6 +121,8 @@ namespace AxisVM
     [ComImport]
     public class AxisVMShearCapacityClass : IAxisVMShearCapacity, AxisVMShearCapacity, IAxisVMShearCapacityEvents_Event
     {
+        // Events of IAxisVMShearCapacityEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMShearCapacityEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(202)]
         public virtual extern int GetShearCapacitiesByLoadCaseId([In] int SurfaceId, [In] int LoadCaseId, [In] int LoadLevel, [In] EAnalysisType AnalysisType, [In, Out] ref RShearCapacities ShearCapacities, [MarshalAs(UnmanagedType.BStr)] out string Combination);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(203)]

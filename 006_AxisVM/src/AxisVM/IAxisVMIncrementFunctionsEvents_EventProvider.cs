@@ -13,7 +13,7 @@ using System.Threading;
 
 namespace AxisVM
 {
-	internal sealed class IAxisVMIncrementFunctionsEvents_EventProvider : IAxisVMIncrementFunctionsEvents_Event, IDisposable
+	internal sealed partial class IAxisVMIncrementFunctionsEvents_EventProvider : IAxisVMIncrementFunctionsEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 

@@ -16,9 +16,9 @@ namespace AxisVM
     public interface IAxisVMMathTextsEvents
     {
         [DispId(201)]
-        void FillMathText([In] int MathTextUID, [MarshalAs(UnmanagedType.BStr)] out string API_Name, [MarshalAs(UnmanagedType.BStr)] out string MathTextTitle, [MarshalAs(UnmanagedType.BStr)] out string MathText);
+        void FillMathText([In] int MathTextUID, [MarshalAs(UnmanagedType.BStr), In, Out] ref string API_Name, [MarshalAs(UnmanagedType.BStr), In, Out] ref string MathTextTitle, [MarshalAs(UnmanagedType.BStr), In, Out] ref string MathText);
 
         [DispId(202)]
-        void ValidMathText([In] int MathTextUID, [MarshalAs(UnmanagedType.BStr)] out string API_Name, [MarshalAs(UnmanagedType.BStr)] out string MathTextTitle, [In, Out] ref ELongBoolean Valid);
+        void ValidMathText([In] int MathTextUID, [MarshalAs(UnmanagedType.BStr), In, Out] ref string API_Name, [MarshalAs(UnmanagedType.BStr), In, Out] ref string MathTextTitle, [In, Out] ref ELongBoolean Valid);
     }
 }

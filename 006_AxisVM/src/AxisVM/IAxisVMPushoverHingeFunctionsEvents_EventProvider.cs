@@ -14,7 +14,7 @@ using System.Threading;
 
 namespace AxisVM
 {
-	internal sealed class IAxisVMPushoverHingeFunctionsEvents_EventProvider : IAxisVMPushoverHingeFunctionsEvents_Event, IDisposable
+	internal sealed partial class IAxisVMPushoverHingeFunctionsEvents_EventProvider : IAxisVMPushoverHingeFunctionsEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 

@@ -13,7 +13,7 @@ using System.Threading;
 
 namespace AxisVM
 {
-	internal sealed class IAxisVMSectionsEvents_EventProvider : IAxisVMSectionsEvents_Event, IDisposable
+	internal sealed partial class IAxisVMSectionsEvents_EventProvider : IAxisVMSectionsEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 

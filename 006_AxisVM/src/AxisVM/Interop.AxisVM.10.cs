@@ -157,6 +157,10 @@ namespace AxisVM
     [ComImport()]
     public class AxisVMDomainSupportsClass : IAxisVMDomainSupports, AxisVMDomainSupports, IAxisVMDomainSupportsEvents_Event
     {
+        // Events of IAxisVMDomainSupportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDomainSupportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMDomainSupportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMDomainSupportsEvents_ErrorEventHandler Error;
         [DispId(203)]
         virtual public extern ELongBoolean get_Selected([In] int Index);
         [DispId(203)]

@@ -7,6 +7,8 @@ namespace AxisVM
     [ComImport, ComSourceInterfaces("AxisVM.IAxisVMForcesEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5DB08684-081B-44FA-BB27-644399FBA0B0")]
     public class AxisVMForcesClass : IAxisVMForces, AxisVMForces, IAxisVMForcesEvents_Event
     {
+        // Events of IAxisVMForcesEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMForcesEvents_ErrorEventHandler Error;
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
         public virtual extern int GetLineForceByLoadCaseId([In] int LineId, [In] int SectionId, [In] int LoadCaseId, [In] int LoadLevelOrTimeStep, [In] EAnalysisType AnalysisType, [In, Out] ref RLineForceValues Force, out double PosX, [MarshalAs(UnmanagedType.BStr)] out string Combination);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]

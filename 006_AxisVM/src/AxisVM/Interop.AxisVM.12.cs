@@ -11,6 +11,10 @@ namespace AxisVM
     [ComImportAttribute()]
     public class AxisVMMaterialsClass : IAxisVMMaterials, AxisVMMaterials, IAxisVMMaterialsEvents_Event
     {
+        // Events of IAxisVMMaterialsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMMaterialsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMMaterialsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMMaterialsEvents_ErrorEventHandler Error;
 
         [DispId(203)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

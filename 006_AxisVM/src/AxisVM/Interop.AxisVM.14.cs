@@ -18,6 +18,10 @@ namespace AxisVM
     
     public class AxisVMNodesSupportsClass : IAxisVMNodesSupports, AxisVMNodesSupports, IAxisVMNodesSupportsEvents_Event
     {
+        // Events of IAxisVMNodesSupportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMNodesSupportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMNodesSupportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMNodesSupportsEvents_ErrorEventHandler Error;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(203)]
@@ -260,6 +264,10 @@ namespace AxisVM
     
     public class AxisVMPushoverHingeFunctionsClass : IAxisVMPushoverHingeFunctions, AxisVMPushoverHingeFunctions, IAxisVMPushoverHingeFunctionsEvents_Event
     {
+        // Events of IAxisVMPushoverHingeFunctionsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMPushoverHingeFunctionsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMPushoverHingeFunctionsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMPushoverHingeFunctionsEvents_ErrorEventHandler Error;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(202)]

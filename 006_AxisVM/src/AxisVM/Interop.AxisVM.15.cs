@@ -11,6 +11,8 @@ namespace AxisVM
 	[ComSourceInterfaces("AxisVM.IAxisVMSteelDesignResultsEvents\0\0")]
 	public class AxisVMSteelDesignResultsClass : IAxisVMSteelDesignResults, AxisVMSteelDesignResults, IAxisVMSteelDesignResultsEvents_Event
 	{
+		// Events of IAxisVMSteelDesignResultsEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMSteelDesignResultsEvents_ErrorEventHandler Error;
 		[DispId(202)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int GetSteelDesignResultsByLoadCaseId([In] int SteelDesignMemberId, [In] int LoadCaseId, [In] int LoadLevel, [In] EAnalysisType AnalysisType, out int ResultsPerSection, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(RSteelDesignResult))] out Array SteelDesignResults, [MarshalAs(UnmanagedType.BStr)] out string Combination);
@@ -122,6 +124,10 @@ namespace AxisVM
 	[ComSourceInterfaces("AxisVM.IAxisVMStoreysEvents\0\0")]
 	public class AxisVMStoreysClass : IAxisVMStoreys, AxisVMStoreys, IAxisVMStoreysEvents_Event
 	{
+		// Events of IAxisVMStoreysEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMStoreysEvents_ClearedEventHandler Cleared;
+		public virtual extern event IAxisVMStoreysEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMStoreysEvents_ErrorEventHandler Error;
 		[DispId(202)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int Clear();

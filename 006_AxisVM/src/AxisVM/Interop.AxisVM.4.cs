@@ -13,6 +13,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 namespace AxisVM
 {
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Source interface for the calculation events. It is dual and dispatchable, and its identity
     /// comes from the GUID below. It declares no members here: the handler signatures live in the
@@ -23,6 +24,7 @@ namespace AxisVM
     public interface IAxisVMCalculationEvents
     {
     }
+#endif
 
     /// <summary>
     /// ComEventInterfaceAttribute ties this event interface to its source interface and to the
@@ -44,24 +46,30 @@ namespace AxisVM
         event AxisVM.IAxisVMCalculationEvents_FinishedEventHandler Finished;
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Receives the three progress values exactly as the sink helper gets them; no scaling or
     /// conversion happens on the way.
     /// </summary>
     public delegate void IAxisVMCalculationEvents_MainProgressEventHandler(double dProgress, double dTimeElapsed, double dTimeRemain);
+#endif
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Ten values in a fixed order, two ints then eight doubles, which the sink helper forwards by
     /// position. Swapping two parameters of the same type here would still compile but would hand
     /// handlers the wrong values.
     /// </summary>
     public delegate void IAxisVMCalculationEvents_ErrorEventHandler(int lCaseId, int lType, double dCoord_X, double dCoord_Y, double dCoord_Z, double dValue, double dDesiged, double dProvided, double dCutLengthY, double dCutLengthZ);
+#endif
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Both arguments are plain ints passed through untouched; nothing on this path turns bSuccess
     /// into a bool.
     /// </summary>
     public delegate void IAxisVMCalculationEvents_FinishedEventHandler(int nMode, int bSuccess);
+#endif
 
     internal sealed partial class IAxisVMCalculationEvents_EventProvider : AxisVM.IAxisVMCalculationEvents_Event, System.IDisposable
     {
@@ -390,6 +398,7 @@ namespace AxisVM
         }
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Object that the application calls back for calculation events. FHidden hides it from type
     /// library browsing. ClassInterfaceType.None means no class interface is generated, so COM sees
@@ -464,7 +473,9 @@ namespace AxisVM
             m_FinishedDelegate = null;
         }
     }
+#endif
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Source interface for crack-width errors. It has a single outgoing event, so its provider
     /// only ever holds Error helpers.
@@ -474,6 +485,7 @@ namespace AxisVM
     public interface IAxisVMCrackWidthEvents
     {
     }
+#endif
 
     /// <summary>
     /// Links the crack-width event interface to its provider; subscribing to Error through it
@@ -486,10 +498,12 @@ namespace AxisVM
         event AxisVM.IAxisVMCrackWidthEvents_ErrorEventHandler Error;
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Two ints, a case id and an error value, passed through without interpretation.
     /// </summary>
     public delegate void IAxisVMCrackWidthEvents_ErrorEventHandler(int lCaseId, int lError);
+#endif
 
     internal sealed partial class IAxisVMCrackWidthEvents_EventProvider : AxisVM.IAxisVMCrackWidthEvents_Event, System.IDisposable
     {
@@ -659,6 +673,7 @@ namespace AxisVM
         }
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Source interface for strain errors, with Error as its only outgoing event.
     /// </summary>
@@ -667,6 +682,7 @@ namespace AxisVM
     public interface IAxisVMStrainsEvents
     {
     }
+#endif
 
     /// <summary>
     /// Attaches the strain event interface to its provider; the runtime builds the provider from
@@ -679,11 +695,13 @@ namespace AxisVM
         event AxisVM.IAxisVMStrainsEvents_ErrorEventHandler Error;
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Same two-int shape as the crack-width error, but it is a distinct delegate type, so handlers
     /// for one cannot be subscribed to the other without conversion.
     /// </summary>
     public delegate void IAxisVMStrainsEvents_ErrorEventHandler(int lCaseId, int lError);
+#endif
 
     internal sealed partial class IAxisVMStrainsEvents_EventProvider : AxisVM.IAxisVMStrainsEvents_Event, System.IDisposable
     {
@@ -848,6 +866,7 @@ namespace AxisVM
         }
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Source interface for spectrum errors, with a single Error event.
     /// </summary>
@@ -856,6 +875,7 @@ namespace AxisVM
     public interface IAxisVMSpectrumEvents
     {
     }
+#endif
 
     /// <summary>
     /// Pairs the spectrum event interface with its provider, which the runtime creates for the
@@ -868,10 +888,12 @@ namespace AxisVM
         event AxisVM.IAxisVMSpectrumEvents_ErrorEventHandler Error;
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Two ints, case id then error value, reaching handlers in that order.
     /// </summary>
     public delegate void IAxisVMSpectrumEvents_ErrorEventHandler(int lCaseId, int lError);
+#endif
 
     internal sealed partial class IAxisVMSpectrumEvents_EventProvider : AxisVM.IAxisVMSpectrumEvents_Event, System.IDisposable
     {
@@ -1036,6 +1058,7 @@ namespace AxisVM
         }
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Source interface for report events: Cleared, Deleted and Error. All three arrive through one
     /// connection point.
@@ -1045,6 +1068,7 @@ namespace AxisVM
     public interface IAxisVMReportsEvents
     {
     }
+#endif
 
     /// <summary>
     /// Pairs the report event interface with its provider. All three report events share that
@@ -1061,20 +1085,26 @@ namespace AxisVM
         event AxisVM.IAxisVMReportsEvents_ErrorEventHandler Error;
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Takes no arguments; the helper invokes it as is.
     /// </summary>
     public delegate void IAxisVMReportsEvents_ClearedEventHandler();
+#endif
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Only the case id is delivered.
     /// </summary>
     public delegate void IAxisVMReportsEvents_DeletedEventHandler(int lCaseId);
+#endif
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Case id and error value, passed through unchanged.
     /// </summary>
     public delegate void IAxisVMReportsEvents_ErrorEventHandler(int lCaseId, int lError);
+#endif
 
     internal sealed partial class IAxisVMReportsEvents_EventProvider : AxisVM.IAxisVMReportsEvents_Event, System.IDisposable
     {
@@ -1405,6 +1435,7 @@ namespace AxisVM
         }
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Source interface for acceleration errors, with Error as its only event.
     /// </summary>
@@ -1413,6 +1444,7 @@ namespace AxisVM
     public interface IAxisVMAccelerationEvents
     {
     }
+#endif
 
     /// <summary>
     /// Pairs the acceleration event interface with its provider, which is created for the COM
@@ -1425,10 +1457,12 @@ namespace AxisVM
         event AxisVM.IAxisVMAccelerationEvents_ErrorEventHandler Error;
     }
 
+#if INTEROP_REPEATS // repeat of a type that another file declares as fully; kept out of the build
     /// <summary>
     /// Two ints, case id then error value, passed in that order.
     /// </summary>
     public delegate void IAxisVMAccelerationEvents_ErrorEventHandler(int lCaseId, int lError);
+#endif
 
     internal sealed partial class IAxisVMAccelerationEvents_EventProvider : AxisVM.IAxisVMAccelerationEvents_Event, System.IDisposable
     {

@@ -966,6 +966,7 @@ namespace AxisVM
 		private IConnectionPoint m_ConnectionPoint;
 	}
 
+#if INTEROP_REPEATS // repeat of the sink helper in Interop.AxisVM.6.cs; kept out of the build
 	/// <summary>
 	/// Sink helper for timber-panel events. It has two delegate fields, so one helper can relay
 	/// both Deleted and Error calls.
@@ -1019,4 +1020,5 @@ namespace AxisVM
 		/// </summary>
 		public int m_dwCookie;
 	}
+#endif
 }

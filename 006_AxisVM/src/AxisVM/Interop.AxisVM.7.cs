@@ -438,6 +438,8 @@ namespace AxisVM
 	[ComSourceInterfaces("AxisVM.IAxisVMAccelerationEvents\0\0")]
 	public class AxisVMAccelerationClass : IAxisVMAcceleration, AxisVMAcceleration, IAxisVMAccelerationEvents_Event
 	{
+		// Events of IAxisVMAccelerationEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMAccelerationEvents_ErrorEventHandler Error;
 		/// <summary>
 		/// Returns an int status; AccelerationValues is passed by ref so the caller's record goes
 		/// in and the filled record comes back, and Combination comes back as a BSTR converted to a
@@ -500,6 +502,10 @@ namespace AxisVM
 	[ComSourceInterfaces("AxisVM.IAxisVMActualReinforcementEvents\0\0")]
 	public class AxisVMActualReinforcementClass : IAxisVMActualReinforcement, AxisVMActualReinforcement, IAxisVMActualReinforcementEvents_Event
 	{
+		// Events of IAxisVMActualReinforcementEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMActualReinforcementEvents_ClearedEventHandler Cleared;
+		public virtual extern event IAxisVMActualReinforcementEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMActualReinforcementEvents_ErrorEventHandler Error;
 		/// <summary>
 		/// Takes an Index rather than a DomainId; IndexOfDomainReinforcement maps a domain to an
 		/// index.

@@ -11,6 +11,15 @@ namespace AxisVM
 	[ComImport]
 	public class AxisVMApplicationClass : IAxisVMApplication, AxisVMApplication, IAxisVMApplicationEvents_Event
 	{
+		// Events of IAxisVMApplicationEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMApplicationEvents_ClientAliveTestCallEventHandler ClientAliveTestCall;
+		public virtual extern event IAxisVMApplicationEvents_LoadedEventHandler Loaded;
+		public virtual extern event IAxisVMApplicationEvents_MainFormActivatedEventHandler MainFormActivated;
+		public virtual extern event IAxisVMApplicationEvents_MainFormDeactivatedEventHandler MainFormDeactivated;
+		public virtual extern event IAxisVMApplicationEvents_ModelClosedEventHandler ModelClosed;
+		public virtual extern event IAxisVMApplicationEvents_ModelLoadedEventHandler ModelLoaded;
+		public virtual extern event IAxisVMApplicationEvents_ModelSavedEventHandler ModelSaved;
+		public virtual extern event IAxisVMApplicationEvents_NewModelEventHandler NewModel;
 		#region IAxisVMApplication Membres
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -50,6 +59,8 @@ namespace AxisVM
 	[ComImport]
 	public class AxisVMAttachmentsClass : IAxisVMAttachments, AxisVMAttachments, IAxisVMAttachmentsEvents_Event
 	{
+		// Events of IAxisVMAttachmentsEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMAttachmentsEvents_ErrorEventHandler Error;
 		#region IAxisVMAttachments Membres
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -80,6 +91,8 @@ namespace AxisVM
 	[ComImport]
 	public class AxisVMAttributesClass : IAxisVMAttributes, AxisVMAttributes, IAxisVMAttributesEvents_Event
 	{
+		// Events of IAxisVMAttributesEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMAttributesEvents_ErrorEventHandler Error;
 		#region IAxisVMAttributes Membres
 
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -11,6 +11,8 @@ namespace AxisVM {
     [TypeLibTypeAttribute(2)]
     [ComImportAttribute()]
     public class AxisVMCalculatedReinforcementClass : IAxisVMCalculatedReinforcement, AxisVMCalculatedReinforcement, IAxisVMCalculatedReinforcementEvents_Event {
+        // Events of IAxisVMCalculatedReinforcementEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCalculatedReinforcementEvents_ErrorEventHandler Error;
         [DispIdAttribute(202)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern int GetCalculatedReinforcementsByLoadCaseId([InAttribute()] int SurfaceId, [InAttribute()] int LoadCaseId, [InAttribute()] int LoadLevel, [InAttribute()] EAnalysisType AnalysisType, [InAttribute()] [OutAttribute()] ref RReinforcements Reinforcements, [MarshalAsAttribute(UnmanagedType.BStr)] out string Combination);
@@ -101,6 +103,10 @@ namespace AxisVM {
     [TypeLibTypeAttribute(2)]
     [ComImportAttribute()]
     public class AxisVMCalculationClass : IAxisVMCalculation, AxisVMCalculation, IAxisVMCalculationEvents_Event {
+        // Events of IAxisVMCalculationEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMCalculationEvents_ErrorEventHandler Error;
+        public virtual extern event IAxisVMCalculationEvents_FinishedEventHandler Finished;
+        public virtual extern event IAxisVMCalculationEvents_MainProgressEventHandler MainProgress;
         [DispIdAttribute(201)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern ELongBoolean LinearAnalysis([InAttribute()] ECalculationUserInteraction UserInteraction);
@@ -204,6 +210,8 @@ namespace AxisVM {
     [TypeLibTypeAttribute(2)]
     [ComImportAttribute()]
     public class AxisVMColumnRebarsClass : IAxisVMColumnRebars, AxisVMColumnRebars, IAxisVMColumnRebarsEvents_Event {
+        // Events of IAxisVMColumnRebarsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMColumnRebarsEvents_ErrorEventHandler Error;
         [DispIdAttribute(201)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern int Add([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string Name, [InAttribute()] int CrossSectionID, [InAttribute()] [MarshalAsAttribute(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(RColumnRebarPos))] System.Array Rebars);

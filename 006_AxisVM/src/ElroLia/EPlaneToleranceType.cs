@@ -1,4 +1,4 @@
-namespace ElroLia
+namespace AxisVM
 {
     using System.Runtime.InteropServices;
 

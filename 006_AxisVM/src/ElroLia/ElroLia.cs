@@ -2,14 +2,18 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
 
 	[ComImport]
-	[ComSourceInterfaces("ElroLia.IElroLiaWorkplanesEvents\0\0")]
+	[ComSourceInterfaces("AxisVM.IAxisVMWorkplanesEvents\0\0")]
 	[Guid("290C952C-7E52-4FD2-8E98-2E92AC75903F")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class ElroLiaWorkplanesClass : IElroLiaWorkplanes, ElroLiaWorkplanes, IElroLiaWorkplanesEvents_Event {
+	public class AxisVMWorkplanesClass : IAxisVMWorkplanes, AxisVMWorkplanes, IAxisVMWorkplanesEvents_Event {
+		// Events of IAxisVMWorkplanesEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMWorkplanesEvents_ClearedEventHandler Cleared;
+		public virtual extern event IAxisVMWorkplanesEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMWorkplanesEvents_ErrorEventHandler Error;
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(202)]
@@ -124,10 +128,13 @@ namespace ElroLia {
 
 	[ComImport]
 	[Guid("5C8E9747-C25E-4AC5-B102-0B96867642C1")]
-	[ComSourceInterfaces("ElroLia.IAxisVMXLAMpanelsEvents\0\0")]
+	[ComSourceInterfaces("AxisVM.IAxisVMXLAMpanelsEvents\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AxisVMXLAMpanelsClass : IAxisVMXLAMpanels, AxisVMXLAMpanels, IAxisVMXLAMpanelsEvents_Event {
+		// Events of IAxisVMXLAMpanelsEvents_Event, which the dump of this class omits.
+		public virtual extern event IAxisVMXLAMpanelsEvents_DeletedEventHandler Deleted;
+		public virtual extern event IAxisVMXLAMpanelsEvents_ErrorEventHandler Error;
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(202)]
@@ -309,7 +316,7 @@ namespace ElroLia {
 	}
 
 	[Guid("A15F946C-922D-4B3E-A0F9-8CCE5E2CB584")]
-	public enum EElroLiaPlatform {
+	public enum EAxisVMPlatform {
 		avmp32,
 		avmp64
 	}

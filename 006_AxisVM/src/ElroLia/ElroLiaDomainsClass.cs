@@ -1,4 +1,4 @@
-namespace ElroLia
+namespace AxisVM
 {
     #pragma warning disable 1591
 
@@ -6,26 +6,30 @@ namespace ElroLia
     [global::System.Runtime.InteropServices.GuidAttribute("4246B420-C1BF-4189-BC4D-423069EFAA2A")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ElroLia.IElroLiaDomainsEvents" + "\0\0")]
-    public class ElroLiaDomainsClass : 
-        global::ElroLia.IElroLiaDomains, 
-        global::ElroLia.ElroLiaDomains, 
-        global::ElroLia.IElroLiaDomainsEvents_Event
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsEvents" + "\0\0")]
+    public class AxisVMDomainsClass : 
+        global::AxisVM.IAxisVMDomains, 
+        global::AxisVM.AxisVMDomains, 
+        global::AxisVM.IAxisVMDomainsEvents_Event
     {
+        // Events of IAxisVMDomainsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDomainsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMDomainsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMDomainsEvents_ErrorEventHandler Error;
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(203)]
-        public virtual extern global::ElroLia.ELongBoolean get_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        public virtual extern global::AxisVM.ELongBoolean get_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(203)]
-        public virtual extern void set_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Value);
+        public virtual extern void set_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Value);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(205)]
-        public virtual extern int Add([global::System.Runtime.InteropServices.InAttribute()] global::System.Array LineIds, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RSurfaceAttr SurfaceAttr);
+        public virtual extern int Add([global::System.Runtime.InteropServices.InAttribute()] global::System.Array LineIds, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RSurfaceAttr SurfaceAttr);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(206)]
@@ -37,7 +41,7 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(208)]
-        public virtual extern int GenerateMeshOnSelectedDomains([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RDomainMeshParameters MeshParameters, out global::System.Array ErrorCodes, out global::System.Array ErrorPoints, out global::System.Array ErrorLines);
+        public virtual extern int GenerateMeshOnSelectedDomains([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RDomainMeshParameters MeshParameters, out global::System.Array ErrorCodes, out global::System.Array ErrorPoints, out global::System.Array ErrorLines);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(209)]
@@ -45,27 +49,27 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(210)]
-        public virtual extern int SelectAllWalls([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select);
+        public virtual extern int SelectAllWalls([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(211)]
-        public virtual extern int SelectAllSlabs([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select);
+        public virtual extern int SelectAllSlabs([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(212)]
-        public virtual extern int SelectAllOthers([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select);
+        public virtual extern int SelectAllOthers([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(213)]
-        public virtual extern int SelectAllWallsAtStorey([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select, [global::System.Runtime.InteropServices.InAttribute()] int StoreyId);
+        public virtual extern int SelectAllWallsAtStorey([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select, [global::System.Runtime.InteropServices.InAttribute()] int StoreyId);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(214)]
-        public virtual extern int SelectAllSlabsAtStorey([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select, [global::System.Runtime.InteropServices.InAttribute()] int StoreyId);
+        public virtual extern int SelectAllSlabsAtStorey([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select, [global::System.Runtime.InteropServices.InAttribute()] int StoreyId);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(215)]
-        public virtual extern int SelectAllOthersAtStorey([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select, [global::System.Runtime.InteropServices.InAttribute()] int StoreyId);
+        public virtual extern int SelectAllOthersAtStorey([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select, [global::System.Runtime.InteropServices.InAttribute()] int StoreyId);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(216)]
@@ -102,7 +106,7 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(224)]
-        public virtual extern int Add_vb([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::System.Array LineIds, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RSurfaceAttr SurfaceAttr);
+        public virtual extern int Add_vb([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::System.Array LineIds, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RSurfaceAttr SurfaceAttr);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -121,19 +125,19 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(229)]
-        public virtual extern int GetVariableThickness([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RDomainVariableThickness DomainVariableThickness);
+        public virtual extern int GetVariableThickness([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RDomainVariableThickness DomainVariableThickness);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(230)]
-        public virtual extern int SetVariableThickness([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RDomainVariableThickness DomainVariableThickness);
+        public virtual extern int SetVariableThickness([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RDomainVariableThickness DomainVariableThickness);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(231)]
-        public virtual extern int GetExcentricity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RDomainExcentricity DomainExcentricity);
+        public virtual extern int GetExcentricity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RDomainExcentricity DomainExcentricity);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(232)]
-        public virtual extern int SetExcentricity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RDomainExcentricity DomainExcentricity);
+        public virtual extern int SetExcentricity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RDomainExcentricity DomainExcentricity);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(233)]
@@ -141,39 +145,39 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(234)]
-        public virtual extern int GetRibbedDomainParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RPoint3d Origin, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RRibbedDomainParameters x, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RRibbedDomainParameters y);
+        public virtual extern int GetRibbedDomainParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RPoint3d Origin, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RRibbedDomainParameters x, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RRibbedDomainParameters y);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(235)]
-        public virtual extern int SetRibbedDomainParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RPoint3d Origin, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RRibbedDomainParameters x, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RRibbedDomainParameters y);
+        public virtual extern int SetRibbedDomainParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RPoint3d Origin, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RRibbedDomainParameters x, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RRibbedDomainParameters y);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(236)]
-        public virtual extern int GetXLAMParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, out int XLAMindex, out global::ElroLia.EXLAMTopLayerDirection TopLayerDirection);
+        public virtual extern int GetXLAMParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, out int XLAMindex, out global::AxisVM.EXLAMTopLayerDirection TopLayerDirection);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(237)]
-        public virtual extern int SetXLAMParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int XLAMindex, [global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.EXLAMTopLayerDirection TopLayerDirection);
+        public virtual extern int SetXLAMParameters([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int XLAMindex, [global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.EXLAMTopLayerDirection TopLayerDirection);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(238)]
-        public virtual extern global::ElroLia.ELongBoolean get_IsRibbed([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        public virtual extern global::AxisVM.ELongBoolean get_IsRibbed([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(239)]
-        public virtual extern global::ElroLia.ELongBoolean get_IsXLAM([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        public virtual extern global::AxisVM.ELongBoolean get_IsXLAM([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(240)]
-        public virtual extern global::ElroLia.ELongBoolean get_IsExcentic([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        public virtual extern global::AxisVM.ELongBoolean get_IsExcentic([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(241)]
-        public virtual extern global::ElroLia.ELongBoolean get_HasVariableThickness([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        public virtual extern global::AxisVM.ELongBoolean get_HasVariableThickness([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(242)]
@@ -185,10 +189,10 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(244)]
-        public virtual extern int GetCustomStiffnessMatrix([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix3x3 a, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix3x3 b, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix3x3 d, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix2x2 S);
+        public virtual extern int GetCustomStiffnessMatrix([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix3x3 a, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix3x3 b, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix3x3 d, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix2x2 S);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(245)]
-        public virtual extern int SetCustomStiffnessMatrix([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix3x3 a, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix3x3 b, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix3x3 d, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RMatrix2x2 S);
+        public virtual extern int SetCustomStiffnessMatrix([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix3x3 a, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix3x3 b, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix3x3 d, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RMatrix2x2 S);
     }
 }

@@ -1,4 +1,4 @@
-namespace ElroLia
+namespace AxisVM
 {
     #pragma warning disable 1591
 
@@ -6,12 +6,16 @@ namespace ElroLia
     [global::System.Runtime.InteropServices.GuidAttribute("68C57401-6E90-42EE-8D2C-9124954D3F15")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ElroLia.IElroLiaDomainsSupportsEvents" + "\0\0")]
-    public class ElroLiaDomainsSupportsClass : 
-        global::ElroLia.IElroLiaDomainsSupports, 
-        global::ElroLia.ElroLiaDomainsSupports, 
-        global::ElroLia.IElroLiaDomainsSupportsEvents_Event
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsSupportsEvents" + "\0\0")]
+    public class AxisVMDomainsSupportsClass : 
+        global::AxisVM.IAxisVMDomainsSupports, 
+        global::AxisVM.AxisVMDomainsSupports, 
+        global::AxisVM.IAxisVMDomainsSupportsEvents_Event
     {
+        // Events of IAxisVMDomainsSupportsEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDomainsSupportsEvents_ClearedEventHandler Cleared;
+        public virtual extern event IAxisVMDomainsSupportsEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMDomainsSupportsEvents_ErrorEventHandler Error;
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -27,12 +31,12 @@ namespace ElroLia
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(207)]
-        public virtual extern global::ElroLia.ELongBoolean get_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        public virtual extern global::AxisVM.ELongBoolean get_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(207)]
-        public virtual extern void set_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Value);
+        public virtual extern void set_Selected([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Value);
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -41,15 +45,15 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(209)]
-        public virtual extern int GetStiffnesses([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RStiffnesses Stiffness);
+        public virtual extern int GetStiffnesses([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RStiffnesses Stiffness);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(210)]
-        public virtual extern int GetNonLinearity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RNonLinearity NonLinearity);
+        public virtual extern int GetNonLinearity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RNonLinearity NonLinearity);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(211)]
-        public virtual extern int GetResistances([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RResistances Resistances);
+        public virtual extern int GetResistances([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RResistances Resistances);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(212)]
@@ -57,7 +61,7 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(213)]
-        public virtual extern int AddDomainsSupport([global::System.Runtime.InteropServices.InAttribute()] int DomainId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RStiffnessesXYZ StiffnessesXYZ, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RNonLinearityXYZ NonLinearityXYZ, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RResistancesXYZ ResistancesXYZ);
+        public virtual extern int AddDomainsSupport([global::System.Runtime.InteropServices.InAttribute()] int DomainId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RStiffnessesXYZ StiffnessesXYZ, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RNonLinearityXYZ NonLinearityXYZ, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RResistancesXYZ ResistancesXYZ);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(214)]
@@ -73,18 +77,18 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(217)]
-        public virtual extern int SelectAll([global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Select);
+        public virtual extern int SelectAll([global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Select);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(218)]
-        public virtual extern int SetStiffnesses([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RStiffnesses Stiffness);
+        public virtual extern int SetStiffnesses([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RStiffnesses Stiffness);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(219)]
-        public virtual extern int SetNonLinearity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RNonLinearity NonLinearity);
+        public virtual extern int SetNonLinearity([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RNonLinearity NonLinearity);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(220)]
-        public virtual extern int SetResistances([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::ElroLia.RResistances Resistances);
+        public virtual extern int SetResistances([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref global::AxisVM.RResistances Resistances);
     }
 }

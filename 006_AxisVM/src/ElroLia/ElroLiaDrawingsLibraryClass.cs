@@ -1,4 +1,4 @@
-namespace ElroLia
+namespace AxisVM
 {
     #pragma warning disable 1591
 
@@ -6,12 +6,15 @@ namespace ElroLia
     [global::System.Runtime.InteropServices.GuidAttribute("D351B930-C801-4C04-9BE9-577C1D4A9C32")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ElroLia.IElroLiaDrawingsLibraryEvents" + "\0\0")]
-    public class ElroLiaDrawingsLibraryClass : 
-        global::ElroLia.IElroLiaDrawingsLibrary, 
-        global::ElroLia.ElroLiaDrawingsLibrary, 
-        global::ElroLia.IElroLiaDrawingsLibraryEvents_Event
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDrawingsLibraryEvents" + "\0\0")]
+    public class AxisVMDrawingsLibraryClass : 
+        global::AxisVM.IAxisVMDrawingsLibrary, 
+        global::AxisVM.AxisVMDrawingsLibrary, 
+        global::AxisVM.IAxisVMDrawingsLibraryEvents_Event
     {
+        // Events of IAxisVMDrawingsLibraryEvents_Event, which the dump of this class omits.
+        public virtual extern event IAxisVMDrawingsLibraryEvents_DeletedEventHandler Deleted;
+        public virtual extern event IAxisVMDrawingsLibraryEvents_ErrorEventHandler Error;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(203)]
@@ -27,6 +30,6 @@ namespace ElroLia
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(206)]
-        public virtual extern int DisplayDrawing([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int WindowIndex, [global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean RestoreResultComponent, [global::System.Runtime.InteropServices.InAttribute()] global::ElroLia.ELongBoolean Units);
+        public virtual extern int DisplayDrawing([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int WindowIndex, [global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean RestoreResultComponent, [global::System.Runtime.InteropServices.InAttribute()] global::AxisVM.ELongBoolean Units);
     }
 }

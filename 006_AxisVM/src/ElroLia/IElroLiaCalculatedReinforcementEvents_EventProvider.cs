@@ -6,14 +6,14 @@
  * under a lock on the provider.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IElroLiaCalculatedReinforcementEvents_EventProvider : IElroLiaCalculatedReinforcementEvents_Event, IDisposable
+    internal sealed partial class IAxisVMCalculatedReinforcementEvents_EventProvider : IAxisVMCalculatedReinforcementEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -41,7 +41,7 @@ namespace ElroLia
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_Error(IElroLiaCalculatedReinforcementEvents_ErrorEventHandler handler)
+        public void add_Error(IAxisVMCalculatedReinforcementEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -50,7 +50,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaCalculatedReinforcementEvents_SinkHelper helper = new IElroLiaCalculatedReinforcementEvents_SinkHelper();
+                IAxisVMCalculatedReinforcementEvents_SinkHelper helper = new IAxisVMCalculatedReinforcementEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -73,7 +73,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Error(IElroLiaCalculatedReinforcementEvents_ErrorEventHandler handler)
+        public void remove_Error(IAxisVMCalculatedReinforcementEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -82,7 +82,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaCalculatedReinforcementEvents_SinkHelper helper = (IElroLiaCalculatedReinforcementEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMCalculatedReinforcementEvents_SinkHelper helper = (IAxisVMCalculatedReinforcementEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -104,7 +104,7 @@ namespace ElroLia
         }
 
         // Constructor
-        public IElroLiaCalculatedReinforcementEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IAxisVMCalculatedReinforcementEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // A non-container argument throws InvalidCastException here. Nothing is requested from
             // the container until add_Error.

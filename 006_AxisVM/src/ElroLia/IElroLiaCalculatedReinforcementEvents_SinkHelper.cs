@@ -4,15 +4,15 @@
  * m_dwCookie holds the Advise cookie.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System.Runtime.InteropServices;
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IElroLiaCalculatedReinforcementEvents_SinkHelper : IElroLiaCalculatedReinforcementEvents
+    public sealed class IAxisVMCalculatedReinforcementEvents_SinkHelper : IAxisVMCalculatedReinforcementEvents
     {
-        public IElroLiaCalculatedReinforcementEvents_ErrorEventHandler m_ErrorDelegate;
+        public IAxisVMCalculatedReinforcementEvents_ErrorEventHandler m_ErrorDelegate;
         public int m_dwCookie;
 
         public void Error(int ErrNum, int ErrControl)
@@ -20,7 +20,7 @@ namespace ElroLia
             if (m_ErrorDelegate != null) m_ErrorDelegate(ErrNum, ErrControl);
         }
 
-        internal IElroLiaCalculatedReinforcementEvents_SinkHelper()
+        internal IAxisVMCalculatedReinforcementEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ErrorDelegate = null;

@@ -7,14 +7,14 @@
  * subscriptions start afresh. All changes to the fields happen under a lock on the provider.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IElroLiaEdgeConnectionsEvents_EventProvider : IElroLiaEdgeConnectionsEvents_Event, IDisposable
+    internal sealed partial class IAxisVMEdgeConnectionsEvents_EventProvider : IAxisVMEdgeConnectionsEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -49,7 +49,7 @@ namespace ElroLia
         /// Subscribing H again gives helper 2 with cookie c2, so H runs twice per Cleared until
         /// remove_Cleared has run twice.
         /// </summary>
-        public void add_Cleared(IElroLiaEdgeConnectionsEvents_ClearedEventHandler handler)
+        public void add_Cleared(IAxisVMEdgeConnectionsEvents_ClearedEventHandler handler)
         {
             lock (this)
             {
@@ -58,7 +58,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaEdgeConnectionsEvents_SinkHelper helper = new IElroLiaEdgeConnectionsEvents_SinkHelper();
+                IAxisVMEdgeConnectionsEvents_SinkHelper helper = new IAxisVMEdgeConnectionsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -85,7 +85,7 @@ namespace ElroLia
         /// Only helpers created by add_Cleared can match, because only they have a non-null Cleared
         /// delegate.
         /// </summary>
-        public void remove_Cleared(IElroLiaEdgeConnectionsEvents_ClearedEventHandler handler)
+        public void remove_Cleared(IAxisVMEdgeConnectionsEvents_ClearedEventHandler handler)
         {
             lock (this)
             {
@@ -96,7 +96,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaEdgeConnectionsEvents_SinkHelper helper = (IElroLiaEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMEdgeConnectionsEvents_SinkHelper helper = (IAxisVMEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((helper.m_ClearedDelegate != null) && (helper.m_ClearedDelegate.Equals(handler)))
                         {
                             // The helper is removed at the index where it matched, and its stored
@@ -127,7 +127,7 @@ namespace ElroLia
         /// Mirrors add_Cleared with the Deleted delegate. The source's index reaches the handler
         /// through the helper's Deleted method.
         /// </summary>
-        public void add_Deleted(IElroLiaEdgeConnectionsEvents_DeletedEventHandler handler)
+        public void add_Deleted(IAxisVMEdgeConnectionsEvents_DeletedEventHandler handler)
         {
             lock (this)
             {
@@ -136,7 +136,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaEdgeConnectionsEvents_SinkHelper helper = new IElroLiaEdgeConnectionsEvents_SinkHelper();
+                IAxisVMEdgeConnectionsEvents_SinkHelper helper = new IAxisVMEdgeConnectionsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -157,7 +157,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Deleted(IElroLiaEdgeConnectionsEvents_DeletedEventHandler handler)
+        public void remove_Deleted(IAxisVMEdgeConnectionsEvents_DeletedEventHandler handler)
         {
             lock (this)
             {
@@ -166,7 +166,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaEdgeConnectionsEvents_SinkHelper helper = (IElroLiaEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMEdgeConnectionsEvents_SinkHelper helper = (IAxisVMEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Cleared and Error helpers fail this null test and are skipped.
                         if ((helper.m_DeletedDelegate != null) && (helper.m_DeletedDelegate.Equals(handler)))
                         {
@@ -188,7 +188,7 @@ namespace ElroLia
         /// <summary>
         /// Mirrors add_Cleared with the Error delegate.
         /// </summary>
-        public void add_Error(IElroLiaEdgeConnectionsEvents_ErrorEventHandler handler)
+        public void add_Error(IAxisVMEdgeConnectionsEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -197,7 +197,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaEdgeConnectionsEvents_SinkHelper helper = new IElroLiaEdgeConnectionsEvents_SinkHelper();
+                IAxisVMEdgeConnectionsEvents_SinkHelper helper = new IAxisVMEdgeConnectionsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -218,7 +218,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Error(IElroLiaEdgeConnectionsEvents_ErrorEventHandler handler)
+        public void remove_Error(IAxisVMEdgeConnectionsEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -227,7 +227,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaEdgeConnectionsEvents_SinkHelper helper = (IElroLiaEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMEdgeConnectionsEvents_SinkHelper helper = (IAxisVMEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Matching uses Delegate.Equals, so a separately created delegate for the
                         // same method and target removes the subscription.
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
@@ -248,7 +248,7 @@ namespace ElroLia
         }
 
         // Constructor
-        public IElroLiaEdgeConnectionsEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IAxisVMEdgeConnectionsEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // Only the container is stored, and a non-container argument fails the cast here. No
             // connection point is looked up until the first subscription.

@@ -4,7 +4,7 @@
  * and records the cookie from Advise in m_dwCookie.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Runtime.InteropServices;
@@ -15,11 +15,11 @@ namespace ElroLia
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IElroLiaEdgeConnectionsEvents_SinkHelper : IElroLiaEdgeConnectionsEvents
+    public sealed class IAxisVMEdgeConnectionsEvents_SinkHelper : IAxisVMEdgeConnectionsEvents
     {
-        public IElroLiaEdgeConnectionsEvents_ClearedEventHandler m_ClearedDelegate;
-        public IElroLiaEdgeConnectionsEvents_DeletedEventHandler m_DeletedDelegate;
-        public IElroLiaEdgeConnectionsEvents_ErrorEventHandler m_ErrorDelegate;
+        public IAxisVMEdgeConnectionsEvents_ClearedEventHandler m_ClearedDelegate;
+        public IAxisVMEdgeConnectionsEvents_DeletedEventHandler m_DeletedDelegate;
+        public IAxisVMEdgeConnectionsEvents_ErrorEventHandler m_ErrorDelegate;
         public int m_dwCookie;
 
         public void Cleared()
@@ -37,7 +37,7 @@ namespace ElroLia
             if (m_ErrorDelegate != null) m_ErrorDelegate(ErrNum, ErrControl);
         }
 
-        internal IElroLiaEdgeConnectionsEvents_SinkHelper()
+        internal IAxisVMEdgeConnectionsEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ClearedDelegate = null;

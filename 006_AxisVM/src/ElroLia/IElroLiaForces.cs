@@ -2,12 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace ElroLia
+namespace AxisVM
 {
     [ComImport()]
 	[Guid("0A1812F7-AEA6-4605-A8D0-C22A3EAA9EFB")]
 	 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface IElroLiaForces
+    public interface IAxisVMForces
     {
         [DispId(201)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

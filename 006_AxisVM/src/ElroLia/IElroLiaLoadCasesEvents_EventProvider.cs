@@ -7,14 +7,14 @@
  * subscribed again from scratch. Every add and remove runs under a lock on the provider.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IElroLiaLoadCasesEvents_EventProvider : IElroLiaLoadCasesEvents_Event, IDisposable
+    internal sealed partial class IAxisVMLoadCasesEvents_EventProvider : IAxisVMLoadCasesEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -46,7 +46,7 @@ namespace ElroLia
         /// The handler is live once Advise succeeds. Exceptions from Init or Advise reach the
         /// caller, and no new helper is added to the list.
         /// </summary>
-        public void add_Cleared(IElroLiaLoadCasesEvents_ClearedEventHandler handler)
+        public void add_Cleared(IAxisVMLoadCasesEvents_ClearedEventHandler handler)
         {
             // The lock covers the null test and Init, so two simultaneous first subscriptions
             // cannot both run Init.
@@ -57,7 +57,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaLoadCasesEvents_SinkHelper helper = new IElroLiaLoadCasesEvents_SinkHelper();
+                IAxisVMLoadCasesEvents_SinkHelper helper = new IAxisVMLoadCasesEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -84,7 +84,7 @@ namespace ElroLia
         /// Searches linearly from index 0, so with duplicates the earliest subscription is removed
         /// first.
         /// </summary>
-        public void remove_Cleared(IElroLiaLoadCasesEvents_ClearedEventHandler handler)
+        public void remove_Cleared(IAxisVMLoadCasesEvents_ClearedEventHandler handler)
         {
             lock (this)
             {
@@ -93,7 +93,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaLoadCasesEvents_SinkHelper helper = (IElroLiaLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMLoadCasesEvents_SinkHelper helper = (IAxisVMLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate.Equals compares target and method, so a new delegate built from
                         // the same method still removes the subscription.
                         if ((helper.m_ClearedDelegate != null) && (helper.m_ClearedDelegate.Equals(handler)))
@@ -124,7 +124,7 @@ namespace ElroLia
         /// Same steps as add_Cleared, with the helper bound to the Deleted handler, which receives
         /// the source's index.
         /// </summary>
-        public void add_Deleted(IElroLiaLoadCasesEvents_DeletedEventHandler handler)
+        public void add_Deleted(IAxisVMLoadCasesEvents_DeletedEventHandler handler)
         {
             lock (this)
             {
@@ -133,7 +133,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaLoadCasesEvents_SinkHelper helper = new IElroLiaLoadCasesEvents_SinkHelper();
+                IAxisVMLoadCasesEvents_SinkHelper helper = new IAxisVMLoadCasesEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -154,7 +154,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Deleted(IElroLiaLoadCasesEvents_DeletedEventHandler handler)
+        public void remove_Deleted(IAxisVMLoadCasesEvents_DeletedEventHandler handler)
         {
             lock (this)
             {
@@ -163,7 +163,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaLoadCasesEvents_SinkHelper helper = (IElroLiaLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMLoadCasesEvents_SinkHelper helper = (IAxisVMLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Helpers for the other events are skipped by this null test.
                         if ((helper.m_DeletedDelegate != null) && (helper.m_DeletedDelegate.Equals(handler)))
                         {
@@ -185,7 +185,7 @@ namespace ElroLia
         /// <summary>
         /// Same steps as add_Cleared, with the helper bound to the Error handler.
         /// </summary>
-        public void add_Error(IElroLiaLoadCasesEvents_ErrorEventHandler handler)
+        public void add_Error(IAxisVMLoadCasesEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -194,7 +194,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaLoadCasesEvents_SinkHelper helper = new IElroLiaLoadCasesEvents_SinkHelper();
+                IAxisVMLoadCasesEvents_SinkHelper helper = new IAxisVMLoadCasesEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -215,7 +215,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Error(IElroLiaLoadCasesEvents_ErrorEventHandler handler)
+        public void remove_Error(IAxisVMLoadCasesEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -224,7 +224,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaLoadCasesEvents_SinkHelper helper = (IElroLiaLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMLoadCasesEvents_SinkHelper helper = (IAxisVMLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Only Error helpers have this delegate set, so handlers of the other two
                         // events are never removed here.
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
@@ -245,7 +245,7 @@ namespace ElroLia
         }
 
         // Constructor
-        public IElroLiaLoadCasesEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IAxisVMLoadCasesEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // Fails with InvalidCastException if the argument is not a connection-point container.
             // On success only the reference is kept.

@@ -4,18 +4,18 @@
  * provider fills in only one of the three delegates.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Runtime.InteropServices;
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IElroLiaLoadCasesEvents_SinkHelper : IElroLiaLoadCasesEvents
+    public sealed class IAxisVMLoadCasesEvents_SinkHelper : IAxisVMLoadCasesEvents
     {
-        public IElroLiaLoadCasesEvents_ClearedEventHandler m_ClearedDelegate;
-        public IElroLiaLoadCasesEvents_DeletedEventHandler m_DeletedDelegate;
-        public IElroLiaLoadCasesEvents_ErrorEventHandler m_ErrorDelegate;
+        public IAxisVMLoadCasesEvents_ClearedEventHandler m_ClearedDelegate;
+        public IAxisVMLoadCasesEvents_DeletedEventHandler m_DeletedDelegate;
+        public IAxisVMLoadCasesEvents_ErrorEventHandler m_ErrorDelegate;
         /// <summary>
         /// Cookie from Advise, which the provider passes to Unadvise on removal. It is 0 until
         /// Advise returns.
@@ -37,7 +37,7 @@ namespace ElroLia
             if (m_ErrorDelegate != null) m_ErrorDelegate(ErrNum, ErrControl);
         }
 
-        internal IElroLiaLoadCasesEvents_SinkHelper()
+        internal IAxisVMLoadCasesEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ClearedDelegate = null;

@@ -7,14 +7,14 @@
  * released only when the last helper of any kind is gone.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IElroLiaMaterialsEvents_EventProvider : IElroLiaMaterialsEvents_Event, IDisposable
+    internal sealed partial class IAxisVMMaterialsEvents_EventProvider : IAxisVMMaterialsEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -48,7 +48,7 @@ namespace ElroLia
         /// Every call makes its own helper and cookie. Adding the same handler twice advises the
         /// source twice, so the handler runs twice per event until it is removed twice.
         /// </summary>
-        public void add_Cleared(IElroLiaMaterialsEvents_ClearedEventHandler handler)
+        public void add_Cleared(IAxisVMMaterialsEvents_ClearedEventHandler handler)
         {
             // Locking the provider makes subscriptions and removals run one at a time, so Init,
             // Advise and the append never interleave with a removal that is nulling the same
@@ -60,7 +60,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaMaterialsEvents_SinkHelper helper = new IElroLiaMaterialsEvents_SinkHelper();
+                IAxisVMMaterialsEvents_SinkHelper helper = new IAxisVMMaterialsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -89,7 +89,7 @@ namespace ElroLia
         /// Removes at most one subscription: the first helper whose Cleared delegate equals the
         /// handler. An unknown handler, or a call before any add_, changes nothing.
         /// </summary>
-        public void remove_Cleared(IElroLiaMaterialsEvents_ClearedEventHandler handler)
+        public void remove_Cleared(IAxisVMMaterialsEvents_ClearedEventHandler handler)
         {
             lock (this)
             {
@@ -99,7 +99,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaMaterialsEvents_SinkHelper helper = (IElroLiaMaterialsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMMaterialsEvents_SinkHelper helper = (IAxisVMMaterialsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // The null test skips helpers made for Deleted or Error. Delegate equality
                         // compares target and method, so a new delegate for the same method on the
                         // same object still matches.
@@ -128,7 +128,7 @@ namespace ElroLia
             }
         }
 
-        public void add_Deleted(IElroLiaMaterialsEvents_DeletedEventHandler handler)
+        public void add_Deleted(IAxisVMMaterialsEvents_DeletedEventHandler handler)
         {
             lock (this)
             {
@@ -137,7 +137,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaMaterialsEvents_SinkHelper helper = new IElroLiaMaterialsEvents_SinkHelper();
+                IAxisVMMaterialsEvents_SinkHelper helper = new IAxisVMMaterialsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -158,7 +158,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Deleted(IElroLiaMaterialsEvents_DeletedEventHandler handler)
+        public void remove_Deleted(IAxisVMMaterialsEvents_DeletedEventHandler handler)
         {
             lock (this)
             {
@@ -167,7 +167,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaMaterialsEvents_SinkHelper helper = (IElroLiaMaterialsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMMaterialsEvents_SinkHelper helper = (IAxisVMMaterialsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Helpers holding only a Cleared or Error delegate have a null Deleted
                         // delegate and are passed over.
                         if ((helper.m_DeletedDelegate != null) && (helper.m_DeletedDelegate.Equals(handler)))
@@ -191,7 +191,7 @@ namespace ElroLia
         /// Same flow as add_Cleared. Here the helper forwards the source's error number and control
         /// value.
         /// </summary>
-        public void add_Error(IElroLiaMaterialsEvents_ErrorEventHandler handler)
+        public void add_Error(IAxisVMMaterialsEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -200,7 +200,7 @@ namespace ElroLia
                     Init();
 
                 // Create our event sink object
-                IElroLiaMaterialsEvents_SinkHelper helper = new IElroLiaMaterialsEvents_SinkHelper();
+                IAxisVMMaterialsEvents_SinkHelper helper = new IAxisVMMaterialsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -221,7 +221,7 @@ namespace ElroLia
             }
         }
 
-        public void remove_Error(IElroLiaMaterialsEvents_ErrorEventHandler handler)
+        public void remove_Error(IAxisVMMaterialsEvents_ErrorEventHandler handler)
         {
             lock (this)
             {
@@ -230,7 +230,7 @@ namespace ElroLia
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IElroLiaMaterialsEvents_SinkHelper helper = (IElroLiaMaterialsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IAxisVMMaterialsEvents_SinkHelper helper = (IAxisVMMaterialsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -249,7 +249,7 @@ namespace ElroLia
         }
 
         // Constructor
-        public IElroLiaMaterialsEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IAxisVMMaterialsEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // The cast throws InvalidCastException if the object is not a connection-point
             // container. No connection point is requested until the first subscription.

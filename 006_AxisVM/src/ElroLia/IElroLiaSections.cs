@@ -11,7 +11,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// Because of ComImport, the Guid must equal the interface identifier the server exposes, or
     /// the cast from the COM object fails. The dual flag lets clients call either through the
@@ -22,7 +22,7 @@ namespace ElroLia {
     [ComImport]
     [Guid("2ECE0F4F-7F3C-4637-A6BA-68A9DD11D6E8")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
-    public interface IElroLiaSections {
+    public interface IAxisVMSections {
         /// <summary>
         /// InternalCall with MethodCodeType.Runtime marks the member as having no IL body, so the
         /// runtime routes the call through the COM interop stub; the same holds for every member

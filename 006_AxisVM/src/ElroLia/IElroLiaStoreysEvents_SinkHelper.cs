@@ -4,18 +4,18 @@
  * set.
  */
 #pragma warning disable
-namespace ElroLia
+namespace AxisVM
 {
     using System;
     using System.Runtime.InteropServices;
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IElroLiaStoreysEvents_SinkHelper : IElroLiaStoreysEvents
+    public sealed class IAxisVMStoreysEvents_SinkHelper : IAxisVMStoreysEvents
     {
-        public IElroLiaStoreysEvents_ClearedEventHandler m_ClearedDelegate;
-        public IElroLiaStoreysEvents_DeletedEventHandler m_DeletedDelegate;
-        public IElroLiaStoreysEvents_ErrorEventHandler m_ErrorDelegate;
+        public IAxisVMStoreysEvents_ClearedEventHandler m_ClearedDelegate;
+        public IAxisVMStoreysEvents_DeletedEventHandler m_DeletedDelegate;
+        public IAxisVMStoreysEvents_ErrorEventHandler m_ErrorDelegate;
         public int m_dwCookie;
 
         public void Cleared()
@@ -37,7 +37,7 @@ namespace ElroLia
         /// Starts with no delegates and a cookie of 0. Because the constructor is internal, only
         /// code in this assembly can create a helper.
         /// </summary>
-        internal IElroLiaStoreysEvents_SinkHelper()
+        internal IAxisVMStoreysEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ClearedDelegate = null;

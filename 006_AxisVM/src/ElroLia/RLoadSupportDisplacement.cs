@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     [Guid("9A4FE59E-CA7B-407F-931D-BDA2A7E6DA4F")]
     public struct RLoadSupportDisplacement {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// Concentrated loading of a surface (0x8000 - surface end actions, 0x4000 - edge end actions)
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     [Guid("50138D80-A2CF-4A84-A9B0-AAF73590CE63")]
     public struct RLoadSurfaceDistributed {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// Specification of edge loads on a surface (using visually observed values)
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// Thermal loading (in temperature difference form) on a surface
     /// </summary>

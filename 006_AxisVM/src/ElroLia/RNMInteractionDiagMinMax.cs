@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// Min and max for 3D NM-interaction diagram record
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// Parameters of RC shear wall column foundation / support stiffness calculation
     /// </summary>

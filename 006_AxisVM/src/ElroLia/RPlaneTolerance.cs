@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ElroLia {
+namespace AxisVM {
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     [Guid("63C1868E-2850-4383-8C8E-7F6576425669")]
     public struct RPlaneTolerance {

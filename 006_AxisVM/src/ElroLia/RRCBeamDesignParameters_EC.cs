@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 
-namespace ElroLia {
+namespace AxisVM {
     /// <summary>
     /// EUROCODE related design parameters of RC beam
     /// </summary>
