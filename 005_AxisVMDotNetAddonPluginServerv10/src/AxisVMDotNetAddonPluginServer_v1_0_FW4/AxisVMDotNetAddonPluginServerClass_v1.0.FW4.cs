@@ -20,7 +20,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
     public class AxisVMDotNetAddonPluginServerClass_v1_0_FW4 : IAxisVMDotNetAddonPluginServerInterface_v1_0_FW4
     {
         const string STR_DomainAddonPluginLoader = "AddonPluginLoader";
-        const string STR_AddonPluginFinderdll = "AddonPluginFinder.FW4.dll";
+        const string STR_AddonPluginFinderdll = "PluginFinder.FW4.dll";
         const int DEFAULT_GetIsAddonPluginModalWindow = 0;
 
         const string STR_LogFileName = "_ERROR.LOG";
@@ -142,7 +142,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                         //Create a new AppDomain for the current dll to be sure that all dlls will be unloaded when it is necessary
                         AppDomain dom = AppDomain.CreateDomain(STR_DomainAddonPluginLoader);
 
-                        AddonPluginFinder.AddonPluginFinderClass loader = (AddonPluginFinder.AddonPluginFinderClass)dom.CreateInstanceFromAndUnwrap(STR_AddonPluginFinderdll, typeof(AddonPluginFinder.AddonPluginFinderClass).ToString());
+                        PluginFinder.PluginFinderClass loader = (PluginFinder.PluginFinderClass)dom.CreateInstanceFromAndUnwrap(STR_AddonPluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
 
                         if (bFirst)
                         {
@@ -150,7 +150,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                             File.Delete(loader.GetLogFileName());
                         }
 
-                        List<Type> AddonPluginTypesFound = loader.TryLoadingAddonPlugin(AddonPluginFileName, typeof(IAxisVMDotNetAddonPluginInterface_v1_0));
+                        List<Type> AddonPluginTypesFound = loader.TryLoadingPlugin(AddonPluginFileName, typeof(IAxisVMDotNetAddonPluginInterface_v1_0));
 
                         AppDomain.Unload(dom);
 
