@@ -76,7 +76,7 @@ namespace DrariRia.UI
                     return;
                 }
 
-                var startResult = _usageTracking.Start();
+                var startResult = _usageTracking.Start(default);
                 if (!startResult.Success)
                 {
                     Log.Warning("Usage worker could not start ({ErrorCode})", startResult.ErrorCode);
