@@ -1,81 +1,87 @@
-using DrariRia.Core.Enums;
-using DrariRia.Core.Implementations;
-using DrariRia.Services.Implementations;
-using Microsoft.Extensions.Logging.Abstractions;
+using DrariRia.UI.Bridges;
+using DrariRia.Services.Interfaces;
+using static DrariRia.Tests.Launcher;
 
 namespace DrariRia.Tests;
 
 public class AuthTests
 {
-    private static (AuthService Auth, MemoryToken Store, ServerHandler Server) Create(Func<HttpRequestMessage, string, HttpResponseMessage> answer)
-    {
-        var server = new ServerHandler(answer);
-        var store = new MemoryToken();
-        return (new AuthService(new WebAPIInf(new HttpClient(server)), store, NullLogger<AuthService>.Instance), store, server);
-    }
-
     [Fact]
-    public async Task Login_with_token_answer_logs_in_with_the_token_claims()
+    public async Task Login_with_token_answer_logs_in_with_the_token_claims_and_logout_clears_it()
     {
+        using var launcher = new Launcher();
         var jwt = Jwt.Make("42", "Anna", "anna@example.com");
-        var (auth, store, server) = Create((_, _) => ServerHandler.Json(new { token = jwt, distributorId = "D7", supportUrl = "https://support.example" }));
+        launcher.Answer = (_, _) => ServerHandler.Json(new { token = jwt, distributorId = "D7", supportUrl = "https://support.example" });
+        var auth = launcher.Get<AuthBridge>();
 
-        var result = await auth.LoginAsync("anna@example.com", "pw", stayLoggedIn: false);
+        var result = Json(await auth.Login("{\"email\":\"anna@example.com\",\"password\":\"pw\",\"stayLoggedIn\":false}"));
 
-        Assert.True(result.Success, result.ErrorCode.ToString());
-        Assert.Equal(("Anna", "anna@example.com", "D7"), (result.ProfileName, result.Email, result.DistributorId));
-        Assert.Equal((true, jwt, "42"), (auth.IsLoggedIn, auth.CurrentToken, auth.UserId));
-        Assert.Equal((jwt, "D7", TimeSpan.FromHours(24)), (store.Stored, store.DistributorId, store.ExpiresIn));
-        Assert.Contains("\"stayLoggedIn\":false", server.Requests.Single().Body);
+        Assert.True(result.GetProperty("success").GetBoolean(), result.ToString());
+        Assert.Equal(("Anna", "anna@example.com", "D7"), (result.GetProperty("profileName").GetString(), result.GetProperty("email").GetString(), result.GetProperty("distributorId").GetString()));
+        Assert.Equal((jwt, "42"), (launcher.Get<IAuthService>().CurrentToken, launcher.Get<IAuthService>().UserId));
+        Assert.Equal((jwt, "D7", TimeSpan.FromHours(24)), (launcher.Token.Stored, launcher.Token.DistributorId, launcher.Token.ExpiresIn));
+        Assert.Contains("\"stayLoggedIn\":false", launcher.Server.Requests.Single().Body);
+        Assert.True(Json(auth.GetAuthState()).GetProperty("isLoggedIn").GetBoolean());
+
+        Assert.True(Json(auth.Logout()).GetProperty("success").GetBoolean());
+        Assert.False(Json(auth.GetAuthState()).GetProperty("isLoggedIn").GetBoolean());
+        Assert.Null(launcher.Token.Stored);
     }
 
     [Fact]
     public async Task Login_with_one_time_code_fails_on_a_wrong_code_then_finishes_with_the_right_one()
     {
+        using var launcher = new Launcher();
         var jwt = Jwt.Make("7", "Bela", "bela@example.com");
         var key = Jwt.EncryptForOtp(jwt, "bela@example.com", "123456");
-        var (auth, store, _) = Create((_, _) => ServerHandler.Json(new { otpRequired = true, encryptedMFAKey = key }));
+        launcher.Answer = (_, _) => ServerHandler.Json(new { otpRequired = true, encryptedMFAKey = key });
+        var auth = launcher.Get<AuthBridge>();
 
-        var first = await auth.LoginAsync("bela@example.com", "pw", stayLoggedIn: true);
-        Assert.True(first.IsOtpRequired);
-        Assert.False(first.Success);
-        Assert.DoesNotContain("ContinueWithOtp", System.Text.Json.JsonSerializer.Serialize(first));
+        var first = Json(await auth.Login("{\"Email\":\"Bela@example.com\",\"Password\":\"pw\",\"StayLoggedIn\":true}"));
+        Assert.True(first.GetProperty("isOtpRequired").GetBoolean());
+        Assert.False(first.GetProperty("success").GetBoolean());
+        Assert.False(first.TryGetProperty("continueWithOtp", out _));
 
-        var wrong = first.ContinueWithOtp!("654321");
-        Assert.Equal(AuthError.InvalidCredentials, wrong.ErrorCode);
-        Assert.False(auth.IsLoggedIn);
+        Assert.Equal("InvalidCredentials", Json(auth.SubmitOtp("654321")).GetProperty("errorCode").GetString());
+        Assert.False(launcher.Get<IAuthService>().IsLoggedIn);
 
-        var right = first.ContinueWithOtp!("123456");
-        Assert.True(right.Success);
-        Assert.Equal(("Bela", "7", jwt), (right.ProfileName, auth.UserId, store.Stored));
-        Assert.Equal(TimeSpan.FromDays(3650), store.ExpiresIn);
+        var right = Json(auth.SubmitOtp("123456"));
+        Assert.True(right.GetProperty("success").GetBoolean());
+        Assert.Equal(("Bela", "7", jwt), (right.GetProperty("profileName").GetString(), launcher.Get<IAuthService>().UserId, launcher.Token.Stored));
+        Assert.Equal(TimeSpan.FromDays(3650), launcher.Token.ExpiresIn);
+        Assert.Equal("InvalidRequest", Json(auth.SubmitOtp("123456")).GetProperty("errorCode").GetString());
     }
 
     [Theory]
-    [InlineData("{\"error\":\"invalid_credentials\"}", AuthError.InvalidCredentials)]
-    [InlineData("{\"token\":\"\"}", AuthError.InvalidResponse)]
-    [InlineData("{\"token\":\"not-a-jwt\"}", AuthError.InvalidToken)]
-    [InlineData("<html>", AuthError.InvalidResponse)]
-    public async Task Login_refuses_error_answers_and_bad_tokens(string answer, AuthError expected)
+    [InlineData("{\"error\":\"invalid_credentials\"}", "a@b.c", "InvalidCredentials")]
+    [InlineData("{\"token\":\"\"}", "a@b.c", "InvalidResponse")]
+    [InlineData("{\"token\":\"not-a-jwt\"}", "a@b.c", "InvalidToken")]
+    [InlineData("<html>", "a@b.c", "InvalidResponse")]
+    [InlineData("{}", "not-an-email", "InvalidEmailFormat")]
+    [InlineData("{}", "", "EmptyCredentials")]
+    public async Task Login_refuses_error_answers_bad_tokens_and_bad_credentials(string answer, string email, string expected)
     {
-        var (auth, store, _) = Create((_, _) => ServerHandler.Json(answer));
-        var result = await auth.LoginAsync("a@b.c", "pw", false);
-        Assert.Equal(expected, result.ErrorCode);
-        Assert.Null(store.Stored);
+        using var launcher = new Launcher();
+        launcher.Answer = (_, _) => ServerHandler.Json(answer);
+        var result = Json(await launcher.Get<AuthBridge>().Login($"{{\"email\":\"{email}\",\"password\":\"pw\"}}"));
+        Assert.Equal(expected, result.GetProperty("errorCode").GetString());
+        Assert.Null(launcher.Token.Stored);
     }
 
     [Fact]
-    public async Task Auto_login_keeps_the_refreshed_token()
+    public async Task Auto_login_restores_the_session_and_keeps_a_refreshed_token()
     {
+        using var launcher = new Launcher();
         var old = Jwt.Make("5", "Cecil", "c@example.com");
         var fresh = Jwt.Make("5", "Cecil", "c@example.com", TimeSpan.FromHours(2));
-        var (auth, store, _) = Create((_, _) => ServerHandler.Json(new { valid = true, token = fresh, distributorId = "D1" }));
-        store.SaveToken(old);
+        launcher.Answer = (_, _) => ServerHandler.Json(new { valid = true, token = fresh, distributorId = "D1" });
+        launcher.Token.SaveToken(old);
+        var auth = launcher.Get<IAuthService>();
 
-        var result = await auth.TryAutoLoginAsync();
+        var result = Json(await launcher.Get<AuthBridge>().TryAutoLogin());
 
-        Assert.True(result.Success);
-        Assert.Equal((fresh, fresh), (auth.CurrentToken, store.Stored));
-        Assert.Equal(UsageIdentityState.Online, auth.GetIdentitySnapshot()!.IdentityState);
+        Assert.True(result.GetProperty("success").GetBoolean());
+        Assert.Equal((fresh, fresh), (auth.CurrentToken, launcher.Token.Stored));
+        Assert.Equal(DrariRia.Core.Enums.UsageIdentityState.Online, auth.GetIdentitySnapshot()!.IdentityState);
     }
 }

@@ -3,6 +3,7 @@ using DrariRia.Core.Implementations;
 using DrariRia.Core.Interfaces;
 using DrariRia.Services.Implementations;
 using DrariRia.Services.Interfaces;
+using DrariRia.UI.Bridges;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
@@ -25,6 +26,9 @@ public sealed class Launcher : IDisposable
         Environment.SetEnvironmentVariable("HOME", Home);
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));
+        // The folders must exist before AppPaths resolves them, or it falls back to the working directory.
+        Directory.CreateDirectory(Path.Combine(Home, ".config"));
+        Directory.CreateDirectory(Path.Combine(Home, ".local", "share"));
     }
 
     public Func<HttpRequestMessage, string, HttpResponseMessage> Answer = (_, _) => new HttpResponseMessage(System.Net.HttpStatusCode.ServiceUnavailable);
@@ -35,6 +39,7 @@ public sealed class Launcher : IDisposable
 
     public Launcher()
     {
+        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools(); // pooled connections would still point at the deleted files
         foreach (var dir in new[] { DrariRia.Core.AppPaths.RoamingFolder, DrariRia.Core.AppPaths.LocalFolder, Path.Combine(Home, "install") })
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
         Directory.CreateDirectory(DrariRia.Core.AppPaths.RoamingFolder);
@@ -75,7 +80,17 @@ public sealed class Launcher : IDisposable
         services.AddSingleton<IUpdateService>(sp => new UpdateService(
             sp.GetRequiredService<IHttpClientFactory>().CreateClient("UpdateService"), sp.GetRequiredService<IFileSystemInf>(),
             sp.GetRequiredService<IRegistryService>(), sp.GetRequiredService<ILogger<UpdateService>>()));
+        services.AddSingleton<AuthBridge>();
+        services.AddSingleton<LicenseBridge>();
+        services.AddSingleton<ProcessBridge>();
+        services.AddSingleton<SettingsBridge>();
+        services.AddSingleton<NewsBridge>();
+        services.AddSingleton<ProjectsBridge>();
+        services.AddSingleton<NotificationBridge>();
+        services.AddSingleton<ExampleModelsBridge>();
+        services.AddSingleton<UpdateBridge>();
         Services = services.BuildServiceProvider();
+        Get<INotificationRepository>().Initialize();
     }
 
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
@@ -88,6 +103,15 @@ public sealed class Launcher : IDisposable
         Registry.Keys[$@"Software\EvneNo\{keyName}"] = new() { ["Path"] = path, ["Release"] = release };
         return path;
     }
+
+    /// <summary>Writes an executable shell script standing in for a program of the host's.</summary>
+    public static void Script(string path, string body)
+    {
+        File.WriteAllText(path, "#!/bin/sh\n" + body + "\n");
+        File.SetUnixFileMode(path, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+    }
+
+    public static System.Text.Json.JsonElement Json(string json) => System.Text.Json.JsonDocument.Parse(json).RootElement;
 
     public void Dispose() => Services.Dispose();
 }

@@ -561,6 +561,7 @@ public sealed class LicenseService : ILicenseService
             var maxUsers = el.TryGetProperty("maxUsers", out var muEl) && muEl.ValueKind == JsonValueKind.Number
                 ? muEl.GetInt32() : 0;
             DateTime? expirationDate = el.TryGetProperty("expirationDate", out var expirationEl)
+                && expirationEl.ValueKind is not JsonValueKind.Null
                 ? expirationEl.GetDateTime()
                 : null;
             var configurationCode = GetOptionalString(el, "configurationCode") ?? string.Empty;

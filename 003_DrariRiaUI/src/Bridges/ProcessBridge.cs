@@ -63,7 +63,7 @@ public sealed class ProcessBridge
                 return BridgeHelper.Serialize(LaunchResult.Fail(LaunchError.InvalidVersion));
 
             if (!BridgeHelper.IsSupportedProgramType(request.ProgramType))
-                return BridgeHelper.Serialize(LaunchResult.Fail(LaunchError.UnsupportedProgramType));
+                return BridgeHelper.Serialize(LaunchResult.Fail(LaunchError.InvalidProgramType));
 
             var result = await _processService.LaunchAsync(request.Version, request.ProgramType, request.LicenseId, request.ProjectFilePath);
             if (result.Success)
@@ -99,7 +99,7 @@ public sealed class ProcessBridge
                 return BridgeHelper.Serialize(LaunchResult.Fail(LaunchError.InvalidVersion));
 
             if (!BridgeHelper.IsSupportedProgramType(request.ProgramType))
-                return BridgeHelper.Serialize(LaunchResult.Fail(LaunchError.UnsupportedProgramType));
+                return BridgeHelper.Serialize(LaunchResult.Fail(LaunchError.InvalidProgramType));
 
             string? selectedPath = System.Windows.Application.Current?.Dispatcher.Invoke(() =>
             {

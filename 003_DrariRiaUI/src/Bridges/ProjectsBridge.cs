@@ -34,7 +34,7 @@ public sealed class ProjectsBridge
     /// <paramref name="json"/>; malformed JSON or a null request →
     /// <see cref="ProjectsError.InvalidRequest"/>; invalid version →
     /// <see cref="ProjectsError.InvalidVersion"/>; unsupported program type →
-    /// <see cref="ProjectsError.UnsupportedProgramType"/>. Delegates to
+    /// <see cref="ProjectsError.InvalidProgramType"/>. Delegates to
     /// <see cref="IProjectsService.GetRecentProjects"/> and serializes with
     /// <see cref="BridgeHelper.Serialize{T}"/>.
     /// </summary>
@@ -53,7 +53,7 @@ public sealed class ProjectsBridge
                 return BridgeHelper.Serialize(ProjectsResult.Fail(ProjectsError.InvalidVersion));
 
             if (!BridgeHelper.IsSupportedProgramType(request.ProgramType))
-                return BridgeHelper.Serialize(ProjectsResult.Fail(ProjectsError.UnsupportedProgramType));
+                return BridgeHelper.Serialize(ProjectsResult.Fail(ProjectsError.InvalidProgramType));
 
             var result = await Task.Run(() => _projectsService.GetRecentProjects(request.Version, request.ProgramType));
             return BridgeHelper.Serialize(result);
@@ -85,7 +85,7 @@ public sealed class ProjectsBridge
                 return BridgeHelper.Serialize(ProjectsResult.Fail(ProjectsError.InvalidVersion));
 
             if (!BridgeHelper.IsSupportedProgramType(request.ProgramType))
-                return BridgeHelper.Serialize(ProjectsResult.Fail(ProjectsError.UnsupportedProgramType));
+                return BridgeHelper.Serialize(ProjectsResult.Fail(ProjectsError.InvalidProgramType));
 
             var result = await Task.Run(() => _projectsService.GetExampleModels(request.Version, request.ProgramType));
             return BridgeHelper.Serialize(result);

@@ -56,7 +56,7 @@ namespace DrariRia.UI.Bridges
                 {
                     _logger.LogWarning("Invalid SaveSettings request JSON: {Error}", parseError);
                     return BridgeHelper.Serialize(
-                        SettingsSaveResult.Fail(Core.Enums.SettingsError.JsonWriteFailed));
+                        SettingsSaveResult.Fail(Core.Enums.SettingsError.InvalidRequest));
                 }
 
                 return BridgeHelper.Serialize(_settingsService.SaveSettings(settings!));
@@ -92,7 +92,7 @@ namespace DrariRia.UI.Bridges
                 {
                     _logger.LogWarning("Invalid SaveDefaults request JSON: {Error}", parseError);
                     return BridgeHelper.Serialize(
-                        UserDefaultsSaveResult.Fail(Core.Enums.UserDefaultsError.JsonWriteFailed));
+                        UserDefaultsSaveResult.Fail(Core.Enums.UserDefaultsError.InvalidRequest));
                 }
 
                 return BridgeHelper.Serialize(_userDefaultsService.Save(defaults!));

@@ -54,7 +54,7 @@ namespace DrariRia.UI.Bridges
                 if (!BridgeHelper.IsSupportedProgramType(request.ProgramType))
                 {
                     return BridgeHelper.Serialize(
-                        UpdateInfoResult.Fail(UpdateError.UnsupportedProgramType, "", ""));
+                        UpdateInfoResult.Fail(UpdateError.InvalidProgramType, "", ""));
                 }
 
                 var language = ResolveLanguage();
@@ -100,7 +100,7 @@ namespace DrariRia.UI.Bridges
                 if (!BridgeHelper.IsSupportedProgramType(request.ProgramType))
                 {
                     return Task.FromResult(BridgeHelper.Serialize(
-                        UpdateActionResult.Fail(UpdateError.UnsupportedProgramType, request.Release)));
+                        UpdateActionResult.Fail(UpdateError.InvalidProgramType, request.Release)));
                 }
 
                 var result = _updateService.StartUpdate(

@@ -11,5 +11,9 @@ public enum UsageSource
 
     /// <summary>Windows tray/system-tray checkbox.</summary>
     [JsonStringEnumMemberName("tray")]
-    Tray = 1
+    Tray = 1,
+
+    /// <summary>A second launcher start handed over to the running one.</summary>
+    [JsonStringEnumMemberName("second_instance")]
+    SecondInstance = 2
 }

@@ -88,12 +88,12 @@ VALUES
         cmd.Parameters.AddWithValue("@Id", item.Id);
         cmd.Parameters.AddWithValue("@Title", item.Title);
         cmd.Parameters.AddWithValue("@Message", item.Message);
-        cmd.Parameters.AddWithValue("@CreatedAt", item.CreatedAt.ToString("O"));
+        cmd.Parameters.AddWithValue("@CreatedAt", item.CreatedAt.ToUniversalTime().ToString("O"));
         cmd.Parameters.AddWithValue("@ExpiresAt",
-            item.ExpiresAt.HasValue ? item.ExpiresAt.Value.ToString("O") : DBNull.Value);
+            item.ExpiresAt.HasValue ? item.ExpiresAt.Value.ToUniversalTime().ToString("O") : DBNull.Value);
         cmd.Parameters.AddWithValue("@ActionUrl", item.ActionUrl ?? (object)DBNull.Value);
         cmd.Parameters.AddWithValue("@ValidFrom",
-            item.ValidFrom.HasValue ? item.ValidFrom.Value.ToString("O") : DBNull.Value);
+            item.ValidFrom.HasValue ? item.ValidFrom.Value.ToUniversalTime().ToString("O") : DBNull.Value);
         cmd.Parameters.AddWithValue("@TranslationKey", item.TranslationKey ?? (object)DBNull.Value);
         cmd.Parameters.AddWithValue("@TranslationArgs",
             item.TranslationArgs is { Count: > 0 }
@@ -131,9 +131,9 @@ WHERE Notifications.IsServer = 1;";
             upsert.Parameters.AddWithValue("@Id", server.Id);
             upsert.Parameters.AddWithValue("@Title", server.Title);
             upsert.Parameters.AddWithValue("@Message", server.Message);
-            upsert.Parameters.AddWithValue("@CreatedAt", server.CreatedAt.ToString("O"));
+            upsert.Parameters.AddWithValue("@CreatedAt", server.CreatedAt.ToUniversalTime().ToString("O"));
             upsert.Parameters.AddWithValue("@ExpiresAt",
-                server.ExpiresAt.HasValue ? server.ExpiresAt.Value.ToString("O") : DBNull.Value);
+                server.ExpiresAt.HasValue ? server.ExpiresAt.Value.ToUniversalTime().ToString("O") : DBNull.Value);
             upsert.Parameters.AddWithValue("@ActionUrl", server.ActionUrl ?? (object)DBNull.Value);
             upsert.ExecuteNonQuery();
         }
