@@ -4,6 +4,7 @@ using Xunit;
 
 namespace PluginServers.Tests
 {
+    [Collection("servers")]
     public class InteropLibraryTests
     {
         // Never creates a COM class: there is no COM here, and activating one aborts Mono.
