@@ -146,7 +146,7 @@ chrome.webview.addEventListener('message', e => {
     case 'updateDownloadCompleted': case 'updateDownloadFailed': case 'updateDownloadCancelled':
       $('updateStatus').textContent = `${m.release}: ${m.type.replace('updateDownload', '')} ${m.errorCode || ''}`; break;
     case 'notificationsUpdated': showNotifications(m.data); break;
-    case 'settingsChanged': loadSettings(); loadNews(); break;
+    case 'settingsChanged': loadSettings(); loadNews(); if ($('version').value) { loadExamples(); loadUpdate(); } break;
     case 'authenticationChanged': showAuth(m.data); loadNews(); if ($('version').value) versionChanged(); break;
     case 'recentProjectsChanged': if ($('version').value) loadRecent(); break;
   }

@@ -56,7 +56,9 @@ namespace PluginHost
                     + ", enabled " + addons.Addon_IsItemEnabled(file, null) + ", visible " + addons.Addon_IsItemVisible(file, null) + ", modal " + addons.Addon_GetIsModalWindow(file));
                 Console.WriteLine("    button on form " + addons.Addon_GetButtonPlaceFormId(file) + ", toolbar " + addons.Addon_GetButtonPlaceToolbarId(file)
                     + ", icon " + addons.Addon_GetIconBitmapB64(file).Length + " base64 chars, transparent #" + addons.Addon_GetIconBitmapTransparentColor(file).ToString("X6"));
-                Console.WriteLine("    dark theme icon " + (addons.Addon_GetIconBitmapForThemeB64(file, 1) ?? "(none)").Length + " base64 chars, transparent #" + addons.Addon_GetIconBitmapForThemeTransparentColor(file, 1).ToString("X6"));
+                string darkIcon = addons.Addon_GetIconBitmapForThemeB64(file, 1);
+                Console.WriteLine("    dark theme icon " + (darkIcon == null ? "none"
+                    : darkIcon.Length + " base64 chars, transparent #" + addons.Addon_GetIconBitmapForThemeTransparentColor(file, 1).ToString("X6")));
                 addons.Addon_Init(file, null);
                 Console.WriteLine("    toolbar init, execute = " + addons.Addon_Execute(file, null));
                 addons.Addon_Deinit(file, null);

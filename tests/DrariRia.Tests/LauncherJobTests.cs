@@ -279,7 +279,8 @@ public class LauncherJobTests
     public async Task Notifications_are_listed_marked_read_and_dismissed_with_the_local_reminders()
     {
         using var launcher = new Launcher();
-        launcher.Install("AxisVM27_Eval");
+        var day = DateTime.Today.AddDays(3).ToString("yyyyMMdd");
+        File.WriteAllBytes(Path.Combine(launcher.Install("AxisVM27_Eval"), $"Studio_NET_TL{day}.key"), new byte[641]);
         launcher.Answer = (r, _) => r.RequestUri!.Host == LicensingHost ? new HttpResponseMessage(HttpStatusCode.Forbidden)
             : ServerHandler.Json(new { notifications = new object[]
             {
@@ -291,23 +292,28 @@ public class LauncherJobTests
         var bridge = launcher.Get<NotificationBridge>();
 
         var looked = await service.RunLookupAsync();
-        Assert.Equal(["n1", "n2"], looked.Notifications!.Select(n => n.Id).Order());
-        Assert.Equal(2, Json(bridge.GetNotifications()).GetProperty("unreadCount").GetInt32());
+        var reminder = looked.Notifications!.Single(n => n.Id.StartsWith("local-license-expiry-"));
+        Assert.Equal([reminder.Id, "n1", "n2"], looked.Notifications!.Select(n => n.Id).Order());
+        // The key file's end date is a local day: the text shows it, and the reminder ends at its start.
+        Assert.Equal(("notifications.local.license_expiry", DateTime.ParseExact(day, "yyyyMMdd", null).ToString("yyyy-MM-dd")),
+            (reminder.TranslationKey, reminder.TranslationArgs!["date"]));
+        Assert.Equal(DateTime.Today.AddDays(3), reminder.ExpiresAt!.Value.ToLocalTime());
+        Assert.Equal(3, Json(bridge.GetNotifications()).GetProperty("unreadCount").GetInt32());
 
         Assert.True(Json(bridge.MarkAsRead("n1")).GetProperty("success").GetBoolean());
-        Assert.Equal(1, Json(bridge.GetNotifications()).GetProperty("unreadCount").GetInt32());
+        Assert.Equal(2, Json(bridge.GetNotifications()).GetProperty("unreadCount").GetInt32());
         Assert.True(Json(bridge.Dismiss("n2")).GetProperty("success").GetBoolean());
+        Assert.True(Json(bridge.Dismiss(reminder.Id)).GetProperty("success").GetBoolean());
         Assert.True(Json(bridge.MarkAllAsRead()).GetProperty("success").GetBoolean());
         var list = Json(bridge.GetNotifications());
         Assert.Equal((0, "n1"), (list.GetProperty("unreadCount").GetInt32(), list.GetProperty("notifications").EnumerateArray().Single().GetProperty("id").GetString()));
         Assert.Equal("NotificationNotFound", Json(bridge.MarkAsRead("n9")).GetProperty("errorCode").GetString());
 
-        // The fetch scheduled the internet reminder to show after 27 days without one; the trial's
-        // licence has no end date (dated licences come only from the licensing server), so no expiry reminder.
+        // The fetch scheduled the internet reminder to show after 27 days without one.
         using var db = new Microsoft.Data.Sqlite.SqliteConnection($"Data Source={AppPaths.NotificationsDb}");
         db.Open();
         using var query = db.CreateCommand();
-        query.CommandText = "SELECT Id, ValidFrom, TranslationKey FROM Notifications WHERE Id LIKE 'local-%'";
+        query.CommandText = "SELECT Id, ValidFrom, TranslationKey FROM Notifications WHERE Id LIKE 'local-i%'";
         using var reader = query.ExecuteReader();
         Assert.True(reader.Read());
         Assert.Equal(("local-internet-reminder", "notifications.local.internet_reminder"), (reader.GetString(0), reader.GetString(2)));

@@ -426,14 +426,14 @@ public sealed class LicenseService : ILicenseService
 
         var candidate = DateTime.TryParseExact(dateStr, "yyyyMMdd",
                             System.Globalization.CultureInfo.InvariantCulture,
-                            System.Globalization.DateTimeStyles.None, out var isoDate)
+                            System.Globalization.DateTimeStyles.AssumeLocal, out var isoDate)
                         && isoDate.Year is >= 2000 and <= 2100
                             ? isoDate
                             : (DateTime?)null;
 
         var valid = DateTime.TryParseExact(dateStr, "ddMMyyyy",
                             System.Globalization.CultureInfo.InvariantCulture,
-                            System.Globalization.DateTimeStyles.None, out var isoAlternative)
+                            System.Globalization.DateTimeStyles.AssumeLocal, out var isoAlternative)
                         && isoAlternative.Year is >= 2000 and <= 2100
                             ? isoAlternative
                             : (DateTime?)null;

@@ -79,15 +79,15 @@ namespace AxisVM {
     public interface AxisVMDomainSupports : IAxisVMDomainSupports, IAxisVMDomainSupportsEvents_Event {
     }
 
-    [ComImport, Guid("BE09708D-3EB4-4BF9-AF49-5170273598E8"), CoClass(typeof(AxisVMDomainsClass))]
+    [ComImport, Guid("BE09708D-3EB4-4BF9-AF49-5170273598E8"), CoClass(typeof(ElroLiaDomainsClass))]
     public interface AxisVMDomains : IAxisVMDomains, IAxisVMDomainsEvents_Event {
     }
 
-    [ComImport, Guid("67F2C974-977A-4096-BE72-A035F02693D7"), CoClass(typeof(AxisVMDomainsSupportsClass))]
+    [ComImport, Guid("67F2C974-977A-4096-BE72-A035F02693D7"), CoClass(typeof(ElroLiaDomainsSupportsClass))]
     public interface AxisVMDomainsSupports : IAxisVMDomainsSupports, IAxisVMDomainsSupportsEvents_Event {
     }
 
-    [ComImport, Guid("684E1D00-FF7C-45DB-8DA5-06E5120E1D2D"), CoClass(typeof(AxisVMDrawingsLibraryClass))]
+    [ComImport, Guid("684E1D00-FF7C-45DB-8DA5-06E5120E1D2D"), CoClass(typeof(ElroLiaDrawingsLibraryClass))]
     public interface AxisVMDrawingsLibrary : IAxisVMDrawingsLibrary, IAxisVMDrawingsLibraryEvents_Event {
     }
 
@@ -361,7 +361,7 @@ namespace AxisVM {
     public interface AxisVMWindows : IAxisVMWindows, IAxisVMWindowsEvents_Event {
     }
 
-    [ComImport, Guid("49B95394-DF85-414C-AD10-BF5D09415476"), CoClass(typeof(AxisVMWorkplanesClass))]
+    [ComImport, Guid("49B95394-DF85-414C-AD10-BF5D09415476"), CoClass(typeof(ElroLiaWorkplanesClass))]
     public interface AxisVMWorkplanes : IAxisVMWorkplanes, IAxisVMWorkplanesEvents_Event {
     }
 

@@ -40,8 +40,8 @@ namespace AxisVM {
         event IAxisVMAttributesEvents_ErrorEventHandler Error;
     }
 
-    /// <summary>Event side of IAxisVMCalculatedReinforcementEvents, implemented by IAxisVMCalculatedReinforcementEvents_EventProvider.</summary>
-    [ComEventInterface(typeof(IAxisVMCalculatedReinforcementEvents), typeof(IAxisVMCalculatedReinforcementEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    /// <summary>Event side of IAxisVMCalculatedReinforcementEvents, implemented by IElroLiaCalculatedReinforcementEvents_EventProvider.</summary>
+    [ComEventInterface(typeof(IAxisVMCalculatedReinforcementEvents), typeof(IElroLiaCalculatedReinforcementEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
     public interface IAxisVMCalculatedReinforcementEvents_Event {
         event IAxisVMCalculatedReinforcementEvents_ErrorEventHandler Error;
     }
@@ -154,8 +154,8 @@ namespace AxisVM {
         event IAxisVMDynamicLoadFunctionsEvents_ErrorEventHandler Error;
     }
 
-    /// <summary>Event side of IAxisVMEdgeConnectionsEvents, implemented by IAxisVMEdgeConnectionsEvents_EventProvider.</summary>
-    [ComEventInterface(typeof(IAxisVMEdgeConnectionsEvents), typeof(IAxisVMEdgeConnectionsEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    /// <summary>Event side of IAxisVMEdgeConnectionsEvents, implemented by IElroLiaEdgeConnectionsEvents_EventProvider.</summary>
+    [ComEventInterface(typeof(IAxisVMEdgeConnectionsEvents), typeof(IElroLiaEdgeConnectionsEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
     public interface IAxisVMEdgeConnectionsEvents_Event {
         event IAxisVMEdgeConnectionsEvents_ClearedEventHandler Cleared;
         event IAxisVMEdgeConnectionsEvents_DeletedEventHandler Deleted;
@@ -215,8 +215,8 @@ namespace AxisVM {
         event IAxisVMLinkElementsEvents_ErrorEventHandler Error;
     }
 
-    /// <summary>Event side of IAxisVMLoadCasesEvents, implemented by IAxisVMLoadCasesEvents_EventProvider.</summary>
-    [ComEventInterface(typeof(IAxisVMLoadCasesEvents), typeof(IAxisVMLoadCasesEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    /// <summary>Event side of IAxisVMLoadCasesEvents, implemented by IElroLiaLoadCasesEvents_EventProvider.</summary>
+    [ComEventInterface(typeof(IAxisVMLoadCasesEvents), typeof(IElroLiaLoadCasesEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
     public interface IAxisVMLoadCasesEvents_Event {
         event IAxisVMLoadCasesEvents_ClearedEventHandler Cleared;
         event IAxisVMLoadCasesEvents_DeletedEventHandler Deleted;
@@ -261,8 +261,8 @@ namespace AxisVM {
         event IAxisVMLogicalPartsEvents_ErrorEventHandler Error;
     }
 
-    /// <summary>Event side of IAxisVMMaterialsEvents, implemented by IAxisVMMaterialsEvents_EventProvider.</summary>
-    [ComEventInterface(typeof(IAxisVMMaterialsEvents), typeof(IAxisVMMaterialsEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    /// <summary>Event side of IAxisVMMaterialsEvents, implemented by IElroLiaMaterialsEvents_EventProvider.</summary>
+    [ComEventInterface(typeof(IAxisVMMaterialsEvents), typeof(IElroLiaMaterialsEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
     public interface IAxisVMMaterialsEvents_Event {
         event IAxisVMMaterialsEvents_ClearedEventHandler Cleared;
         event IAxisVMMaterialsEvents_DeletedEventHandler Deleted;

@@ -1192,14 +1192,14 @@ namespace AxisVM {
         }
     }
 
-    internal sealed partial class IAxisVMCalculatedReinforcementEvents_EventProvider {
+    internal sealed partial class IElroLiaCalculatedReinforcementEvents_EventProvider {
         event IAxisVMCalculatedReinforcementEvents_ErrorEventHandler IAxisVMCalculatedReinforcementEvents_Event.Error { add { add_Error(value); } remove { remove_Error(value); } }
 
         /// <summary>Unadvises every sink helper and releases the connection point; Dispose calls it.</summary>
         private void Finalize() {
             lock (this) {
                 if (m_ConnectionPoint == null) return;
-                foreach (IAxisVMCalculatedReinforcementEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                foreach (IElroLiaCalculatedReinforcementEvents_SinkHelper helper in m_aEventSinkHelpers) {
                     try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (Exception) { }
                 }
                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1209,7 +1209,7 @@ namespace AxisVM {
         }
     }
 
-    internal sealed partial class IAxisVMEdgeConnectionsEvents_EventProvider {
+    internal sealed partial class IElroLiaEdgeConnectionsEvents_EventProvider {
         event IAxisVMEdgeConnectionsEvents_ClearedEventHandler IAxisVMEdgeConnectionsEvents_Event.Cleared { add { add_Cleared(value); } remove { remove_Cleared(value); } }
         event IAxisVMEdgeConnectionsEvents_DeletedEventHandler IAxisVMEdgeConnectionsEvents_Event.Deleted { add { add_Deleted(value); } remove { remove_Deleted(value); } }
         event IAxisVMEdgeConnectionsEvents_ErrorEventHandler IAxisVMEdgeConnectionsEvents_Event.Error { add { add_Error(value); } remove { remove_Error(value); } }
@@ -1218,7 +1218,7 @@ namespace AxisVM {
         private void Finalize() {
             lock (this) {
                 if (m_ConnectionPoint == null) return;
-                foreach (IAxisVMEdgeConnectionsEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                foreach (IElroLiaEdgeConnectionsEvents_SinkHelper helper in m_aEventSinkHelpers) {
                     try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (Exception) { }
                 }
                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1228,7 +1228,7 @@ namespace AxisVM {
         }
     }
 
-    internal sealed partial class IAxisVMLoadCasesEvents_EventProvider {
+    internal sealed partial class IElroLiaLoadCasesEvents_EventProvider {
         event IAxisVMLoadCasesEvents_ClearedEventHandler IAxisVMLoadCasesEvents_Event.Cleared { add { add_Cleared(value); } remove { remove_Cleared(value); } }
         event IAxisVMLoadCasesEvents_DeletedEventHandler IAxisVMLoadCasesEvents_Event.Deleted { add { add_Deleted(value); } remove { remove_Deleted(value); } }
         event IAxisVMLoadCasesEvents_ErrorEventHandler IAxisVMLoadCasesEvents_Event.Error { add { add_Error(value); } remove { remove_Error(value); } }
@@ -1237,7 +1237,7 @@ namespace AxisVM {
         private void Finalize() {
             lock (this) {
                 if (m_ConnectionPoint == null) return;
-                foreach (IAxisVMLoadCasesEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                foreach (IElroLiaLoadCasesEvents_SinkHelper helper in m_aEventSinkHelpers) {
                     try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (Exception) { }
                 }
                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1247,7 +1247,7 @@ namespace AxisVM {
         }
     }
 
-    internal sealed partial class IAxisVMMaterialsEvents_EventProvider {
+    internal sealed partial class IElroLiaMaterialsEvents_EventProvider {
         event IAxisVMMaterialsEvents_ClearedEventHandler IAxisVMMaterialsEvents_Event.Cleared { add { add_Cleared(value); } remove { remove_Cleared(value); } }
         event IAxisVMMaterialsEvents_DeletedEventHandler IAxisVMMaterialsEvents_Event.Deleted { add { add_Deleted(value); } remove { remove_Deleted(value); } }
         event IAxisVMMaterialsEvents_ErrorEventHandler IAxisVMMaterialsEvents_Event.Error { add { add_Error(value); } remove { remove_Error(value); } }

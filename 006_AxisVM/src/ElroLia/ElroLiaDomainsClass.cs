@@ -7,7 +7,7 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsEvents" + "\0\0")]
-    public class AxisVMDomainsClass : 
+    public class ElroLiaDomainsClass : 
         global::AxisVM.IAxisVMDomains, 
         global::AxisVM.AxisVMDomains, 
         global::AxisVM.IAxisVMDomainsEvents_Event

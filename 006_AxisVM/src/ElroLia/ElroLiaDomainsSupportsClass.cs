@@ -7,7 +7,7 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsSupportsEvents" + "\0\0")]
-    public class AxisVMDomainsSupportsClass : 
+    public class ElroLiaDomainsSupportsClass : 
         global::AxisVM.IAxisVMDomainsSupports, 
         global::AxisVM.AxisVMDomainsSupports, 
         global::AxisVM.IAxisVMDomainsSupportsEvents_Event

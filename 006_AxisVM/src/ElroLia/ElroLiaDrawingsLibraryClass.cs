@@ -7,7 +7,7 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDrawingsLibraryEvents" + "\0\0")]
-    public class AxisVMDrawingsLibraryClass : 
+    public class ElroLiaDrawingsLibraryClass : 
         global::AxisVM.IAxisVMDrawingsLibrary, 
         global::AxisVM.AxisVMDrawingsLibrary, 
         global::AxisVM.IAxisVMDrawingsLibraryEvents_Event

@@ -13,7 +13,7 @@ namespace AxisVM
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IAxisVMCalculatedReinforcementEvents_EventProvider : IAxisVMCalculatedReinforcementEvents_Event, IDisposable
+    internal sealed partial class IElroLiaCalculatedReinforcementEvents_EventProvider : IAxisVMCalculatedReinforcementEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -50,7 +50,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMCalculatedReinforcementEvents_SinkHelper helper = new IAxisVMCalculatedReinforcementEvents_SinkHelper();
+                IElroLiaCalculatedReinforcementEvents_SinkHelper helper = new IElroLiaCalculatedReinforcementEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -82,7 +82,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMCalculatedReinforcementEvents_SinkHelper helper = (IAxisVMCalculatedReinforcementEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaCalculatedReinforcementEvents_SinkHelper helper = (IElroLiaCalculatedReinforcementEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -104,7 +104,7 @@ namespace AxisVM
         }
 
         // Constructor
-        public IAxisVMCalculatedReinforcementEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IElroLiaCalculatedReinforcementEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // A non-container argument throws InvalidCastException here. Nothing is requested from
             // the container until add_Error.

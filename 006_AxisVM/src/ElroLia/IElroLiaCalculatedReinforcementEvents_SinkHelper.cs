@@ -10,7 +10,7 @@ namespace AxisVM
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IAxisVMCalculatedReinforcementEvents_SinkHelper : IAxisVMCalculatedReinforcementEvents
+    public sealed class IElroLiaCalculatedReinforcementEvents_SinkHelper : IAxisVMCalculatedReinforcementEvents
     {
         public IAxisVMCalculatedReinforcementEvents_ErrorEventHandler m_ErrorDelegate;
         public int m_dwCookie;
@@ -20,7 +20,7 @@ namespace AxisVM
             if (m_ErrorDelegate != null) m_ErrorDelegate(ErrNum, ErrControl);
         }
 
-        internal IAxisVMCalculatedReinforcementEvents_SinkHelper()
+        internal IElroLiaCalculatedReinforcementEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ErrorDelegate = null;

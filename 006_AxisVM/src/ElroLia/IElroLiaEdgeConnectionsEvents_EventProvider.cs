@@ -14,7 +14,7 @@ namespace AxisVM
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IAxisVMEdgeConnectionsEvents_EventProvider : IAxisVMEdgeConnectionsEvents_Event, IDisposable
+    internal sealed partial class IElroLiaEdgeConnectionsEvents_EventProvider : IAxisVMEdgeConnectionsEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -58,7 +58,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMEdgeConnectionsEvents_SinkHelper helper = new IAxisVMEdgeConnectionsEvents_SinkHelper();
+                IElroLiaEdgeConnectionsEvents_SinkHelper helper = new IElroLiaEdgeConnectionsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -96,7 +96,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMEdgeConnectionsEvents_SinkHelper helper = (IAxisVMEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaEdgeConnectionsEvents_SinkHelper helper = (IElroLiaEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((helper.m_ClearedDelegate != null) && (helper.m_ClearedDelegate.Equals(handler)))
                         {
                             // The helper is removed at the index where it matched, and its stored
@@ -136,7 +136,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMEdgeConnectionsEvents_SinkHelper helper = new IAxisVMEdgeConnectionsEvents_SinkHelper();
+                IElroLiaEdgeConnectionsEvents_SinkHelper helper = new IElroLiaEdgeConnectionsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -166,7 +166,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMEdgeConnectionsEvents_SinkHelper helper = (IAxisVMEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaEdgeConnectionsEvents_SinkHelper helper = (IElroLiaEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Cleared and Error helpers fail this null test and are skipped.
                         if ((helper.m_DeletedDelegate != null) && (helper.m_DeletedDelegate.Equals(handler)))
                         {
@@ -197,7 +197,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMEdgeConnectionsEvents_SinkHelper helper = new IAxisVMEdgeConnectionsEvents_SinkHelper();
+                IElroLiaEdgeConnectionsEvents_SinkHelper helper = new IElroLiaEdgeConnectionsEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -227,7 +227,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMEdgeConnectionsEvents_SinkHelper helper = (IAxisVMEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaEdgeConnectionsEvents_SinkHelper helper = (IElroLiaEdgeConnectionsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Matching uses Delegate.Equals, so a separately created delegate for the
                         // same method and target removes the subscription.
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
@@ -248,7 +248,7 @@ namespace AxisVM
         }
 
         // Constructor
-        public IAxisVMEdgeConnectionsEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IElroLiaEdgeConnectionsEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // Only the container is stored, and a non-container argument fails the cast here. No
             // connection point is looked up until the first subscription.

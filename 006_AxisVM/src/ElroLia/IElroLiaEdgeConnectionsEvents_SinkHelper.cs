@@ -15,7 +15,7 @@ namespace AxisVM
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IAxisVMEdgeConnectionsEvents_SinkHelper : IAxisVMEdgeConnectionsEvents
+    public sealed class IElroLiaEdgeConnectionsEvents_SinkHelper : IAxisVMEdgeConnectionsEvents
     {
         public IAxisVMEdgeConnectionsEvents_ClearedEventHandler m_ClearedDelegate;
         public IAxisVMEdgeConnectionsEvents_DeletedEventHandler m_DeletedDelegate;
@@ -37,7 +37,7 @@ namespace AxisVM
             if (m_ErrorDelegate != null) m_ErrorDelegate(ErrNum, ErrControl);
         }
 
-        internal IAxisVMEdgeConnectionsEvents_SinkHelper()
+        internal IElroLiaEdgeConnectionsEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ClearedDelegate = null;

@@ -14,7 +14,7 @@ namespace AxisVM
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IAxisVMLoadCasesEvents_EventProvider : IAxisVMLoadCasesEvents_Event, IDisposable
+    internal sealed partial class IElroLiaLoadCasesEvents_EventProvider : IAxisVMLoadCasesEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -57,7 +57,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMLoadCasesEvents_SinkHelper helper = new IAxisVMLoadCasesEvents_SinkHelper();
+                IElroLiaLoadCasesEvents_SinkHelper helper = new IElroLiaLoadCasesEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -93,7 +93,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMLoadCasesEvents_SinkHelper helper = (IAxisVMLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaLoadCasesEvents_SinkHelper helper = (IElroLiaLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate.Equals compares target and method, so a new delegate built from
                         // the same method still removes the subscription.
                         if ((helper.m_ClearedDelegate != null) && (helper.m_ClearedDelegate.Equals(handler)))
@@ -133,7 +133,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMLoadCasesEvents_SinkHelper helper = new IAxisVMLoadCasesEvents_SinkHelper();
+                IElroLiaLoadCasesEvents_SinkHelper helper = new IElroLiaLoadCasesEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -163,7 +163,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMLoadCasesEvents_SinkHelper helper = (IAxisVMLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaLoadCasesEvents_SinkHelper helper = (IElroLiaLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Helpers for the other events are skipped by this null test.
                         if ((helper.m_DeletedDelegate != null) && (helper.m_DeletedDelegate.Equals(handler)))
                         {
@@ -194,7 +194,7 @@ namespace AxisVM
                     Init();
 
                 // Create our event sink object
-                IAxisVMLoadCasesEvents_SinkHelper helper = new IAxisVMLoadCasesEvents_SinkHelper();
+                IElroLiaLoadCasesEvents_SinkHelper helper = new IElroLiaLoadCasesEvents_SinkHelper();
 
                 // Advise the connection point
                 // This will end up calling QueryInterface on the object that the user passed in
@@ -224,7 +224,7 @@ namespace AxisVM
                     int nNumberOfSinks = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < nNumberOfSinks; i++)
                     {
-                        IAxisVMLoadCasesEvents_SinkHelper helper = (IAxisVMLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        IElroLiaLoadCasesEvents_SinkHelper helper = (IElroLiaLoadCasesEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Only Error helpers have this delegate set, so handlers of the other two
                         // events are never removed here.
                         if ((helper.m_ErrorDelegate != null) && (helper.m_ErrorDelegate.Equals(handler)))
@@ -245,7 +245,7 @@ namespace AxisVM
         }
 
         // Constructor
-        public IAxisVMLoadCasesEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IElroLiaLoadCasesEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // Fails with InvalidCastException if the argument is not a connection-point container.
             // On success only the reference is kept.

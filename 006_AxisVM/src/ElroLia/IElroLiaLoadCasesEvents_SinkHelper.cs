@@ -11,7 +11,7 @@ namespace AxisVM
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class IAxisVMLoadCasesEvents_SinkHelper : IAxisVMLoadCasesEvents
+    public sealed class IElroLiaLoadCasesEvents_SinkHelper : IAxisVMLoadCasesEvents
     {
         public IAxisVMLoadCasesEvents_ClearedEventHandler m_ClearedDelegate;
         public IAxisVMLoadCasesEvents_DeletedEventHandler m_DeletedDelegate;
@@ -37,7 +37,7 @@ namespace AxisVM
             if (m_ErrorDelegate != null) m_ErrorDelegate(ErrNum, ErrControl);
         }
 
-        internal IAxisVMLoadCasesEvents_SinkHelper()
+        internal IElroLiaLoadCasesEvents_SinkHelper()
         {
             m_dwCookie = 0;
             m_ClearedDelegate = null;

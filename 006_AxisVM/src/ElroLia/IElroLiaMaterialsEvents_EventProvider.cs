@@ -14,7 +14,7 @@ namespace AxisVM
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    internal sealed partial class IAxisVMMaterialsEvents_EventProvider : IAxisVMMaterialsEvents_Event, IDisposable
+    internal sealed partial class IElroLiaMaterialsEvents_EventProvider : IAxisVMMaterialsEvents_Event, IDisposable
     {
         // InterfaceType backing ConnectionPoint loosely typed Object
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -249,7 +249,7 @@ namespace AxisVM
         }
 
         // Constructor
-        public IAxisVMMaterialsEvents_EventProvider(Object ObjWithConnectionPoints)
+        public IElroLiaMaterialsEvents_EventProvider(Object ObjWithConnectionPoints)
         {
             // The cast throws InvalidCastException if the object is not a connection-point
             // container. No connection point is requested until the first subscription.
