@@ -232,7 +232,7 @@ public class LauncherJobTests
         Assert.True(Json(await updates.GetDownloadStatus()).GetProperty("isDownloading").GetBoolean());
         Assert.True(Json(await updates.CancelUpdate($"{{\"DownloadId\":\"{id}\"}}")).GetProperty("success").GetBoolean());
         await WaitFor(() => { lock (events) return events.Any(e => e.Type == "updateDownloadCancelled"); });
-        Assert.False(File.Exists(Path.Combine(AppPaths.UpdatesFolder, "setup27r3.exe")));
+        await WaitFor(() => !File.Exists(Path.Combine(AppPaths.UpdatesFolder, "setup27r3.exe"))); // deleted after the event
 
         hold.SetResult();
         await WaitFor(() => !launcher.Get<IUpdateService>().IsDownloadActive);
