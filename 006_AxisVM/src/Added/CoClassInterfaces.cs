@@ -80,15 +80,15 @@ namespace AxisVM {
     }
 
     [ComImport, Guid("BE09708D-3EB4-4BF9-AF49-5170273598E8"), CoClass(typeof(ElroLiaDomainsClass))]
-    public interface AxisVMDomains : IAxisVMDomains, IAxisVMDomainsEvents_Event {
+    public interface ElroLiaDomains : IAxisVMDomains, IAxisVMDomainsEvents_Event {
     }
 
     [ComImport, Guid("67F2C974-977A-4096-BE72-A035F02693D7"), CoClass(typeof(ElroLiaDomainsSupportsClass))]
-    public interface AxisVMDomainsSupports : IAxisVMDomainsSupports, IAxisVMDomainsSupportsEvents_Event {
+    public interface ElroLiaDomainsSupports : IAxisVMDomainsSupports, IAxisVMDomainsSupportsEvents_Event {
     }
 
     [ComImport, Guid("684E1D00-FF7C-45DB-8DA5-06E5120E1D2D"), CoClass(typeof(ElroLiaDrawingsLibraryClass))]
-    public interface AxisVMDrawingsLibrary : IAxisVMDrawingsLibrary, IAxisVMDrawingsLibraryEvents_Event {
+    public interface ElroLiaDrawingsLibrary : IAxisVMDrawingsLibrary, IAxisVMDrawingsLibraryEvents_Event {
     }
 
     [ComImport, Guid("2F8E9D1B-899E-40EB-80DA-FB5A6321D3E3"), CoClass(typeof(AxisVMDynamicLoadFunctionsClass))]
@@ -362,7 +362,7 @@ namespace AxisVM {
     }
 
     [ComImport, Guid("49B95394-DF85-414C-AD10-BF5D09415476"), CoClass(typeof(ElroLiaWorkplanesClass))]
-    public interface AxisVMWorkplanes : IAxisVMWorkplanes, IAxisVMWorkplanesEvents_Event {
+    public interface ElroLiaWorkplanes : IAxisVMWorkplanes, IAxisVMWorkplanesEvents_Event {
     }
 
     // The interface identifier is not known from the files; no COM type information is claimed.

@@ -9,7 +9,7 @@ namespace AxisVM {
 	[Guid("290C952C-7E52-4FD2-8E98-2E92AC75903F")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class ElroLiaWorkplanesClass : IAxisVMWorkplanes, AxisVMWorkplanes, IAxisVMWorkplanesEvents_Event {
+	public class ElroLiaWorkplanesClass : IAxisVMWorkplanes, ElroLiaWorkplanes, IAxisVMWorkplanesEvents_Event {
 		// Events of IAxisVMWorkplanesEvents_Event, which the dump of this class omits.
 		public virtual extern event IAxisVMWorkplanesEvents_ClearedEventHandler Cleared;
 		public virtual extern event IAxisVMWorkplanesEvents_DeletedEventHandler Deleted;

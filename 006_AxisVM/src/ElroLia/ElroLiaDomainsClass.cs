@@ -9,7 +9,7 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsEvents" + "\0\0")]
     public class ElroLiaDomainsClass : 
         global::AxisVM.IAxisVMDomains, 
-        global::AxisVM.AxisVMDomains, 
+        global::AxisVM.ElroLiaDomains, 
         global::AxisVM.IAxisVMDomainsEvents_Event
     {
         // Events of IAxisVMDomainsEvents_Event, which the dump of this class omits.

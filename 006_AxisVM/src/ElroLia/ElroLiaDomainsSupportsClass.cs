@@ -9,7 +9,7 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsSupportsEvents" + "\0\0")]
     public class ElroLiaDomainsSupportsClass : 
         global::AxisVM.IAxisVMDomainsSupports, 
-        global::AxisVM.AxisVMDomainsSupports, 
+        global::AxisVM.ElroLiaDomainsSupports, 
         global::AxisVM.IAxisVMDomainsSupportsEvents_Event
     {
         // Events of IAxisVMDomainsSupportsEvents_Event, which the dump of this class omits.

@@ -9,7 +9,7 @@ namespace AxisVM
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDrawingsLibraryEvents" + "\0\0")]
     public class ElroLiaDrawingsLibraryClass : 
         global::AxisVM.IAxisVMDrawingsLibrary, 
-        global::AxisVM.AxisVMDrawingsLibrary, 
+        global::AxisVM.ElroLiaDrawingsLibrary, 
         global::AxisVM.IAxisVMDrawingsLibraryEvents_Event
     {
         // Events of IAxisVMDrawingsLibraryEvents_Event, which the dump of this class omits.
