@@ -23,7 +23,6 @@ public sealed class Launcher : IDisposable
     [ModuleInitializer]
     internal static void UseTemporaryHome()
     {
-        if (Directory.Exists(Home)) Directory.Delete(Home, true); // left by an earlier run under the same process id
         Environment.SetEnvironmentVariable("HOME", Home);
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));

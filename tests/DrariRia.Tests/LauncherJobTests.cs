@@ -279,8 +279,8 @@ public class LauncherJobTests
     public async Task Notifications_are_listed_marked_read_and_dismissed_with_the_local_reminders()
     {
         using var launcher = new Launcher();
-        var day = DateTime.Today.AddDays(3).ToString("yyyyMMdd");
-        File.WriteAllBytes(Path.Combine(launcher.Install("AxisVM27_Eval"), $"Studio_NET_TL{day}.key"), new byte[641]);
+        var end = DateTime.Today.AddDays(3);
+        File.WriteAllBytes(Path.Combine(launcher.Install("AxisVM27_Eval"), $"Studio_NET_TL{end:yyyyMMdd}.key"), new byte[641]);
         launcher.Answer = (r, _) => r.RequestUri!.Host == LicensingHost ? new HttpResponseMessage(HttpStatusCode.Forbidden)
             : ServerHandler.Json(new { notifications = new object[]
             {
@@ -295,9 +295,8 @@ public class LauncherJobTests
         var reminder = looked.Notifications!.Single(n => n.Id.StartsWith("local-license-expiry-"));
         Assert.Equal([reminder.Id, "n1", "n2"], looked.Notifications!.Select(n => n.Id).Order());
         // The key file's end date is a local day: the text shows it, and the reminder ends at its start.
-        Assert.Equal(("notifications.local.license_expiry", DateTime.ParseExact(day, "yyyyMMdd", null).ToString("yyyy-MM-dd")),
-            (reminder.TranslationKey, reminder.TranslationArgs!["date"]));
-        Assert.Equal(DateTime.Today.AddDays(3), reminder.ExpiresAt!.Value.ToLocalTime());
+        Assert.Equal(("notifications.local.license_expiry", end.ToString("yyyy-MM-dd")), (reminder.TranslationKey, reminder.TranslationArgs!["date"]));
+        Assert.Equal(end, reminder.ExpiresAt!.Value.ToLocalTime());
         Assert.Equal(3, Json(bridge.GetNotifications()).GetProperty("unreadCount").GetInt32());
 
         Assert.True(Json(bridge.MarkAsRead("n1")).GetProperty("success").GetBoolean());
