@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net.Http;
@@ -202,6 +203,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
             {
                 resultMainFile = model.MainFile;
                 string? publishedMainPath = null;
+                var publishedPaths = new List<string>();
 
                 try
                 {
@@ -210,6 +212,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
                         var sourcePath = CombineWithinFolder(tempFolder, file.Name);
                         var desiredName = GetNonConflictingFilePath(CombineWithinFolder(destination.TargetFolder, file.Name));
                         File.Move(sourcePath, desiredName);
+                        publishedPaths.Add(desiredName);
                         if (string.Equals(file.Name, model.MainFile, StringComparison.OrdinalIgnoreCase))
                         {
                             publishedMainPath = desiredName;
@@ -220,6 +223,10 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
                 catch (IOException moveEx)
                 {
                     _logger.LogError(moveEx, "Failed to publish files into install folder {Folder}", destination.TargetFolder);
+                    foreach (var publishedPath in publishedPaths)
+                    {
+                        try { File.Delete(publishedPath); } catch { }
+                    }
                     RaiseFailed(downloadId, model.Id, aggregateDownloaded, totalBytes, model.MainFile, ExampleDownloadError.DownloadFailed);
                     TryDeleteDirectory(tempFolder);
                     return;
@@ -231,13 +238,13 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
 
             RaiseCompleted(downloadId, model.Id, totalBytes, resultPath, resultMainFile);
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             _logger.LogInformation("Download {DownloadId} for model {ModelId} was cancelled", downloadId, model.Id);
             RaiseCancelled(downloadId, model.Id, model.MainFile);
             if (tempFolder is not null) TryDeleteDirectory(tempFolder);
         }
-        catch (HttpRequestException reqEx)
+        catch (Exception reqEx) when (reqEx is HttpRequestException or OperationCanceledException)
         {
             _logger.LogWarning(reqEx, "Network error while downloading model {ModelId}", model.Id);
             RaiseFailed(downloadId, model.Id, 0, 0, model.MainFile, ExampleDownloadError.NetworkError);
