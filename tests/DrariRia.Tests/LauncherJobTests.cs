@@ -152,12 +152,16 @@ public class LauncherJobTests
         var install = launcher.Install("AxisVM27");
         Directory.CreateDirectory(Path.Combine(install, "Examples"));
         WriteAxs(Path.Combine(install, "Examples", "slab.axs"), "Slab", "Dora");
+        var cachedHungarian = AppPaths.ExampleModelFolder("27", "hu", "beam");
+        Directory.CreateDirectory(cachedHungarian);
+        WriteAxs(Path.Combine(cachedHungarian, "beam.axs"), "Gerenda", "Dora");
         launcher.Answer = (r, _) => ServerHandler.Json(Catalog(r.RequestUri!.Host, [1, 2, 3]));
 
         var models = Json(await launcher.Get<ExampleModelsBridge>().GetExampleModels("{\"Version\":\"27\",\"ProgramType\":\"commercial\",\"Language\":\"en\"}"))
             .GetProperty("models").EnumerateArray().ToDictionary(m => m.GetProperty("displayName").GetString()!);
 
         Assert.True(models["Frame"].GetProperty("isRemoteAvailable").GetBoolean());
+        Assert.DoesNotContain("beam", models.Keys);
         Assert.False(models["Frame"].GetProperty("isDownloaded").GetBoolean());
         Assert.Equal("Slab", models.Single(m => m.Value.GetProperty("isInstalled").GetBoolean()).Value.GetProperty("projectName").GetString());
         Assert.Equal("Slab", Json(await launcher.Get<ProjectsBridge>().GetExampleModels("{\"Version\":\"27\",\"ProgramType\":\"commercial\"}"))

@@ -337,11 +337,17 @@ public sealed class ProjectsService : IProjectsService, IDisposable
             }
 
             var result = new List<ProjectInfo>();
+            var requestedLanguageFolder = ExampleCatalogService.NormalizeLanguage(language);
             foreach (var languageFolder in Directory.EnumerateDirectories(cacheFolder))
             {
                 var folderName = Path.GetFileName(languageFolder);
                 if (!string.Equals(folderName, "en", StringComparison.OrdinalIgnoreCase)
                     && !string.Equals(folderName, "hu", StringComparison.OrdinalIgnoreCase))
+                {
+                    continue;
+                }
+
+                if (!string.Equals(folderName, requestedLanguageFolder, StringComparison.OrdinalIgnoreCase))
                 {
                     continue;
                 }
