@@ -506,7 +506,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
 
             using (process)
             {
-                await process.WaitForExitAsync(cancellationToken).ConfigureAwait(false);
+                await process.WaitForExitAsync(CancellationToken.None).ConfigureAwait(false);
 
                 var exitCode = process.ExitCode;
                 switch (exitCode)
@@ -532,13 +532,13 @@ public sealed class UpdateService : IUpdateService, IDisposable
                 }
             }
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             _logger.LogInformation("Update download {DownloadId} for release {Release} was cancelled", downloadId, release);
             RaiseTerminal(downloadId, release, UpdateDownloadState.Cancelled, 0, 0);
             TryDeleteFile(destination);
         }
-        catch (HttpRequestException ex)
+        catch (Exception ex) when (ex is HttpRequestException or OperationCanceledException)
         {
             _logger.LogWarning(ex, "Network error while downloading installer for release {Release}", release);
             RaiseTerminal(downloadId, release, UpdateDownloadState.Failed, 0, 0, UpdateError.NetworkError);
