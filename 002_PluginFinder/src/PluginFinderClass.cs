@@ -87,8 +87,12 @@ namespace PluginFinder
                 }
                 return retVal;
             }
-            catch
+            catch (Exception ex)
             {
+                using(StreamWriter sw = File.AppendText(logFileName))
+                {
+                    sw.WriteLine(String.Format(@"PluginFinder.GetAssemblyAsBytes Exception: {0}{1}{2}", FileName, Environment.NewLine, ex.ToString()));
+                }
                 return null;
             }
         }
