@@ -56,7 +56,8 @@ namespace AxisVMDotNetPluginServer_v2_3_FW4
         private System.Reflection.Assembly CurrentDomain_AssemblyResolve(Object sender, ResolveEventArgs args)
         {
             Byte[] b = null;
-            String s = String.Format("{0}.dll",args.Name.Substring(0, args.Name.IndexOf(",")));
+            int commaPos = args.Name.IndexOf(",");
+            String s = String.Format("{0}.dll", commaPos >= 0 ? args.Name.Substring(0, commaPos) : args.Name);
             if (File.Exists(this.asmPath+s))
             {
                 b = GetAssemblyAsBytes(this.asmPath + s);
@@ -84,6 +85,7 @@ namespace AxisVMDotNetPluginServer_v2_3_FW4
                 string[] plugins = System.IO.Directory.GetFiles(PluginBasePath, PluginSearchPattern, SearchOption.AllDirectories);
                 foreach (string plugin in plugins)
                 {
+                    AppDomain ld_domain = null;
                     try
                     {
                         FileInfo fileinfo = new FileInfo(plugin);
@@ -91,7 +93,7 @@ namespace AxisVMDotNetPluginServer_v2_3_FW4
                         if (!this.currentPluginPath.EndsWith("\\"))
                             this.currentPluginPath+="\\";
 
-                        AppDomain ld_domain = AppDomain.CreateDomain(STR_DomainPluginLoader);
+                        ld_domain = AppDomain.CreateDomain(STR_DomainPluginLoader);
                         PluginFinder.PluginFinderClass finder = (PluginFinder.PluginFinderClass)
                         ld_domain.CreateInstanceFromAndUnwrap(STR_PluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
                         
@@ -111,27 +113,34 @@ namespace AxisVMDotNetPluginServer_v2_3_FW4
                             pluginTypes_v2 = new List<Type>();
 
                         AppDomain.Unload(ld_domain);
+                        ld_domain = null;
 
                         foreach(Type pType in pluginTypes)
                         {
                             Object oPlugin = System.Activator.CreateInstance(pType);
-                            this.dictPlugins.Add(plugin, oPlugin);
                             IAxisVMDotNetPluginInterface_v2_3 Plugin = (IAxisVMDotNetPluginInterface_v2_3)oPlugin;
-                            this.dictMenuItemTexts.Add(plugin, Plugin.MenuItemText);
+                            string menuText = Plugin.MenuItemText;
+                            this.dictPlugins.Add(plugin, oPlugin);
+                            this.dictMenuItemTexts.Add(plugin, menuText);
                             this.dictPluginsSubver.Add(plugin, 3);
                         }
 
                         foreach (Type pType in pluginTypes_v2)
                         {
                             Object oPlugin = System.Activator.CreateInstance(pType);
-                            this.dictPlugins.Add(plugin, oPlugin);
                             IAxisVMDotNetPluginInterface_v2 Plugin = (IAxisVMDotNetPluginInterface_v2)oPlugin;
-                            this.dictMenuItemTexts.Add(plugin, Plugin.MenuItemText);
+                            string menuText = Plugin.MenuItemText;
+                            this.dictPlugins.Add(plugin, oPlugin);
+                            this.dictMenuItemTexts.Add(plugin, menuText);
                             this.dictPluginsSubver.Add(plugin, 0);
                         }
                    }
                     catch (Exception ex)
                     {     
+                        if (ld_domain != null)
+                        {
+                            try { AppDomain.Unload(ld_domain); } catch { }
+                        }
                     }
 
 
