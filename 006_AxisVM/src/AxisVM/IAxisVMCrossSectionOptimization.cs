@@ -4,7 +4,7 @@ namespace AxisVM
 {
     [Guid("C605B9D4-F23C-426F-8782-8BFB07D6507D")]
     [ComImport]
-	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAxisVMCrossSectionOptimization
 	{
