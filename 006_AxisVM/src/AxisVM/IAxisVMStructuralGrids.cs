@@ -18,7 +18,7 @@ namespace AxisVM {
         [DispId(0xcf)]
         int Delete([In] int Index);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(520)]
+        [DispId(0xd0)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Name([In] int Index);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
