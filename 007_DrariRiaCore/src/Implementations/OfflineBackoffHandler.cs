@@ -49,7 +49,10 @@ public sealed class OfflineBackoffHandler : DelegatingHandler
             // Only a successful exchange proves the remote is reachable again.
             // An HTTP error response is not a connectivity event and must not
             // cancel an active host-level offline backoff.
-            s_offlineUntilTicks.TryRemove(host, out _);
+            if (response.IsSuccessStatusCode)
+            {
+                s_offlineUntilTicks.TryRemove(host, out _);
+            }
             return response;
         }
         catch (Exception ex) when (!cancellationToken.IsCancellationRequested &&
