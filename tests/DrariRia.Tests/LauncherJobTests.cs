@@ -277,6 +277,9 @@ public class LauncherJobTests
         Assert.Equal(("R3", "https://www.example/r3", "https://portal.example/img/r3.png"), (news[0].GetProperty("title").GetString(), news[0].GetProperty("link").GetString(), news[0].GetProperty("imageUrl").GetString()));
         Assert.Equal(JsonValueKind.Null, news[1].GetProperty("imageUrl").ValueKind);
         Assert.Contains("\"lang\"", launcher.Server.Requests.Single().Body);
+
+        launcher.Answer = (_, _) => new HttpResponseMessage(HttpStatusCode.InternalServerError) { Content = new StringContent("<html>busy</html>") };
+        Assert.Equal("R3", Json(await launcher.Get<NewsBridge>().GetNews()).GetProperty("news")[0].GetProperty("title").GetString());
     }
 
     [Fact]
