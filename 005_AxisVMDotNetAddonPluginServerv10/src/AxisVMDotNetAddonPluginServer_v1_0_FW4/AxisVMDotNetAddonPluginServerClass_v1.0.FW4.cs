@@ -131,6 +131,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                 /// Try all files found in the add-on folder
                 foreach (string AddonPluginFileName in sFilenames)
                 {
+                    AppDomain dom = null;
                     try
                     {
                         FileInfo fiPlugIn = new FileInfo(AddonPluginFileName);
@@ -140,7 +141,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                             currentAddonPluginPath += "\\";
 
                         //Create a new AppDomain for the current dll to be sure that all dlls will be unloaded when it is necessary
-                        AppDomain dom = AppDomain.CreateDomain(STR_DomainAddonPluginLoader);
+                        dom = AppDomain.CreateDomain(STR_DomainAddonPluginLoader);
 
                         PluginFinder.PluginFinderClass loader = (PluginFinder.PluginFinderClass)dom.CreateInstanceFromAndUnwrap(STR_AddonPluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
 
@@ -153,6 +154,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                         List<Type> AddonPluginTypesFound = loader.TryLoadingPlugin(AddonPluginFileName, typeof(IAxisVMDotNetAddonPluginInterface_v1_0));
 
                         AppDomain.Unload(dom);
+                        dom = null;
 
                         foreach (Type TypDLLtest in AddonPluginTypesFound)
                         {
@@ -168,6 +170,10 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                     }
                     catch (Exception ex)
                     {
+                        if (dom != null)
+                        {
+                            try { AppDomain.Unload(dom); } catch { }
+                        }
                         vWriteExceptionToLog("FindNewAddonPlugins('" + AddonPluginBasePath + "', '" + AddonPluginSearchPattern + "')", ex);   
                     }
                 }
