@@ -131,10 +131,10 @@ public sealed partial class AuthService : IAuthService
             getDistributorId = true
         };
 
-        string? requestBody = null;
+        string? responseBody = null;
         try
         {
-            requestBody = await _webApi.PostAsync(LoginApiUrl, payload);
+            responseBody = await _webApi.PostAsync(LoginApiUrl, payload);
         }
         catch (Exception ex)
         {
@@ -142,7 +142,7 @@ public sealed partial class AuthService : IAuthService
             return AuthResult.Fail(AuthError.NetworkError);
         }
 
-        if (requestBody == null)
+        if (responseBody == null)
         {
             _logger.LogError("Login failed: {ErrorCode} - No response from server", AuthError.InvalidResponse);
             return AuthResult.Fail(AuthError.InvalidResponse);
@@ -150,7 +150,7 @@ public sealed partial class AuthService : IAuthService
 
         try
         {
-            using var doc = JsonDocument.Parse(requestBody);
+            using var doc = JsonDocument.Parse(responseBody);
             var response = doc.RootElement;
 
             if (response.TryGetProperty("error", out var errorEl))
