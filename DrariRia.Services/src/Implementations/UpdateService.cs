@@ -597,8 +597,8 @@ public sealed class UpdateService : IUpdateService, IDisposable
 
     private static bool IsDiskFull(IOException ex)
     {
-        const int ERROR_DISK_FULL = 0x27;
-        const int ERROR_HANDLE_DISK_FULL = 0x70;
+        const int ERROR_HANDLE_DISK_FULL = 0x27;
+        const int ERROR_DISK_FULL = 0x70;
         var code = ex.HResult & 0xFFFF;
         return code == ERROR_DISK_FULL || code == ERROR_HANDLE_DISK_FULL;
     }
