@@ -165,7 +165,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
 
                             IAxisVMDotNetAddonPluginInterface_v1_0 DotNetAddonPluginInterface = (IAxisVMDotNetAddonPluginInterface_v1_0)IAxisVMDotNetAddonPluginInterface;
 
-                            dictAddonPluginsSubver.Add(AddonPluginFileName, (int)0);
+                            dictAddonPluginsSubver.Add(AddonPluginFileName, 0);
                         }
                     }
                     catch (Exception ex)
@@ -187,7 +187,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
             //Dispose "currentAddonPluginPath"
             currentAddonPluginPath = "";
 
-            return (int) (dictAddonPlugins.Count - NumOfItemsBefore);
+            return dictAddonPlugins.Count - NumOfItemsBefore;
         }
         //------------------------------------------------------------------------
         public int FindAddonPlugins(string AddonPluginBasePath, string AddonPluginSearchPattern, int CreateNewList)
