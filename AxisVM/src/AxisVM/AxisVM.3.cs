@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace AxisVM
 {
-[ComImport, Guid("E9CA118B-AC31-4E01-89BF-47421A422DD4"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("AxisVM.IAxisVMIncrementFunctionsEvents\0\0")]
+[ComImport, Guid("E9CA118B-AC31-4E01-89BF-47421A422DD4"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMIncrementFunctionsEvents\0\0")]
     public class AxisVMIncrementFunctionsClass : IAxisVMIncrementFunctions, AxisVMIncrementFunctions, IAxisVMIncrementFunctionsEvents_Event
     {
       // Events of IAxisVMIncrementFunctionsEvents_Event, which the dump of this class omits.
@@ -43,7 +43,7 @@ namespace AxisVM
 
 
 
-[ComImport, Guid("6100DFEC-ABDE-4BF3-BBE1-461DE33ED191"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("AxisVM.IAxisVMLayersEvents\0\0")]
+[ComImport, Guid("6100DFEC-ABDE-4BF3-BBE1-461DE33ED191"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMLayersEvents\0\0")]
     public class AxisVMLayersClass : IAxisVMLayers, AxisVMLayers, IAxisVMLayersEvents_Event
     {
       // Events of IAxisVMLayersEvents_Event, which the dump of this class omits.
@@ -109,7 +109,7 @@ namespace AxisVM
 
 
 
-[ComImport, Guid("A81F2C16-1B84-4846-9F0E-A22682D94F03"), ClassInterface((short) 0), TypeLibType((short) 2)]
+[ComImport, Guid("A81F2C16-1B84-4846-9F0E-A22682D94F03"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMLine2dClass : IAxisVMLine2d, AxisVMLine2d
     {
       [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]

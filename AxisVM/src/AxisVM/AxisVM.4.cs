@@ -2,8 +2,8 @@ namespace AxisVM {
     
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("25FDFDB4-102C-4FFB-A884-7F215B23A30B")]
     public class AxisVMModelClass : IAxisVMModel, AxisVMModel {
         
@@ -138,8 +138,8 @@ namespace AxisVM {
     
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMModelsEvents\0\0")]
     [System.Runtime.InteropServices.Guid("05F90A2D-EF2D-4286-9F97-664A63BD3549")]
     public class AxisVMModelsClass : IAxisVMModels, AxisVMModels, IAxisVMModelsEvents_Event {
@@ -167,8 +167,8 @@ namespace AxisVM {
     
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMMovingLoadOnBeamEvents\0\0")]
     [System.Runtime.InteropServices.Guid("4842A4F8-DB16-4FBE-B91F-3F4CE9262E74")]
     public class AxisVMMovingLoadOnBeamClass : IAxisVMMovingLoadOnBeam, AxisVMMovingLoadOnBeam, IAxisVMMovingLoadOnBeamEvents_Event {
@@ -210,8 +210,8 @@ namespace AxisVM {
     
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMMovingLoadOnDomainEvents\0\0")]
     [System.Runtime.InteropServices.Guid("77E41D19-559E-468F-9822-83CBAB484C1E")]
     public class AxisVMMovingLoadOnDomainClass : IAxisVMMovingLoadOnDomain, AxisVMMovingLoadOnDomain, IAxisVMMovingLoadOnDomainEvents_Event {
@@ -253,8 +253,8 @@ namespace AxisVM {
     
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("AxisVM.IAxisVMMovingLoadsEvents\0\0")]
     [System.Runtime.InteropServices.Guid("502206FA-BE77-421B-8D13-94F06FAB63DF")]
     public class AxisVMMovingLoadsClass : IAxisVMMovingLoads, AxisVMMovingLoads, IAxisVMMovingLoadsEvents_Event {

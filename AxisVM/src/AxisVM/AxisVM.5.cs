@@ -6,8 +6,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.GuidAttribute("8D7FACBF-5DDB-49B4-9F87-41B48BDC68A5")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMResultsEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxisVMResultsClass : IAxisVMResults, AxisVMResults, IAxisVMResultsEvents_Event {
         // Events of IAxisVMResultsEvents_Event, which the dump of this class omits.
         public virtual extern event IAxisVMResultsEvents_ErrorEventHandler Error;
@@ -157,8 +157,8 @@ namespace AxisVM {
     [System.Runtime.InteropServices.GuidAttribute("54CAFF37-7473-4249-A905-9B1EEE94F48E")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMRigidBodiesEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxisVMRigidBodiesClass : IAxisVMRigidBodies, AxisVMRigidBodies, IAxisVMRigidBodiesEvents_Event {
         // Events of IAxisVMRigidBodiesEvents_Event, which the dump of this class omits.
         public virtual extern event IAxisVMRigidBodiesEvents_ErrorEventHandler Error;

@@ -8,7 +8,7 @@ namespace AxisVM {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6B737628-0E17-4088-A9C7-30DDC362F852")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMReinforcementCheck {
         
         [System.Runtime.InteropServices.DispIdAttribute(202)]
@@ -81,8 +81,8 @@ namespace AxisVM {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("32F5DA2E-7786-4CB2-826B-EBF914FA10A5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMReinforcementCheckEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -98,7 +98,7 @@ namespace AxisVM {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BFB1082A-F6FC-4E34-B711-32AC11F5F19F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMReports {
         
         [System.Runtime.InteropServices.DispIdAttribute(203)]
@@ -171,8 +171,8 @@ namespace AxisVM {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B9B25148-1FA9-4356-A275-AB397DFD27FC")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMReportsEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]

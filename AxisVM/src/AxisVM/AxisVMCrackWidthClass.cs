@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace AxisVM {
     [ComImport, Guid("A4405FE5-4742-44B8-8FA5-F88B1ADAAF20"),
-     TypeLibType((short)2), ClassInterface((short)0), ComSourceInterfaces("AxisVM.IAxisVMCrackWidthEvents\0\0")]
+     TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AxisVM.IAxisVMCrackWidthEvents\0\0")]
     public class AxisVMCrackWidthClass : IAxisVMCrackWidth, AxisVMCrackWidth, IAxisVMCrackWidthEvents_Event {
         // Events of IAxisVMCrackWidthEvents_Event, which the dump of this class omits.
         public virtual extern event IAxisVMCrackWidthEvents_ErrorEventHandler Error;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace AxisVM {
     [ComImport, Guid("23F7DB55-80A2-4487-ABDC-C21DD8B03F09"),
      ComSourceInterfaces("AxisVM.IAxisVMCriticalGroupCombinationsEvents\0\0"),
-     ClassInterface((short)0), TypeLibType((short)2)]
+     ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMCriticalGroupCombinationsClass :
         IAxisVMCriticalGroupCombinations,
         AxisVMCriticalGroupCombinations,

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace AxisVM {
     [ComImport, Guid("DC885C90-EDA8-4FC6-A714-038C9B69CE4F"),
-     ClassInterface((short)0), TypeLibType((short)2)]
+     ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMCrossSectionClass : IAxisVMCrossSection, AxisVMCrossSection {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(248)]
         public virtual extern int AddStressPoint([In, Out] ref RStressPoint Point);

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace AxisVM {
-    [ComImport, ComSourceInterfaces("AxisVM.IAxisVMCrossSectionEditorEvents\0\0"), Guid("2C03D712-C3E5-44E2-98E2-56AECE3442B6"), ClassInterface((short)0), TypeLibType((short)2)]
+    [ComImport, ComSourceInterfaces("AxisVM.IAxisVMCrossSectionEditorEvents\0\0"), Guid("2C03D712-C3E5-44E2-98E2-56AECE3442B6"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMCrossSectionEditorClass :
         IAxisVMCrossSectionEditor,
         AxisVMCrossSectionEditor,

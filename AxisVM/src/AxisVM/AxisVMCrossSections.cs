@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("A4BD6709-A303-463E-80FA-B3C02084E89A"), InterfaceType((short) 1)]
+    [Guid("A4BD6709-A303-463E-80FA-B3C02084E89A"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface AxisVMCrossSections
     {
         [DispId(0xcb)]
@@ -131,9 +131,9 @@ namespace AxisVM
         int AddCustomWithUserParamsAsByteArray_vb([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Interface), ComAliasName("AxisVM.AxisVMPolygon2dList")] AxisVMPolygon2dList ShapePolygonList, [In] AxisVM.ECrossSectionProcess Process, [In, Out] ref Array CrossSectionUserParams);
         [DispId(0x108)]
         int ReplaceWithCustomAndUserParamsAsByteArray_vb([In] int Index, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Interface), ComAliasName("AxisVM.AxisVMPolygon2dList")] AxisVMPolygon2dList ShapePolygonList, [In] AxisVM.ECrossSectionProcess Process, [In, Out] ref Array CrossSectionUserParams);
-        [DispId(0x109), TypeLibFunc((short) 0x41)]
+        [DispId(0x109), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         int get_UID([In] int Index);
-        [DispId(0x10a), TypeLibFunc((short) 0x41)]
+        [DispId(0x10a), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         int get_IndexOfUID([In] int UID);
         [DispId(0x10b)]
         int AddRectangularRounded([In, MarshalAs(UnmanagedType.BStr)] string Name, [In] double b, [In] double h, [In] double r1, [In] double r2);

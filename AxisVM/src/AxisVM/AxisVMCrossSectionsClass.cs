@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ComSourceInterfaces(typeof(IAxisVMCrossSectionsEvents)), ClassInterface((short) 0), Guid("4F6A718E-A6EC-483C-8CFC-D06E68B555C6"), TypeLibType((short) 2)]
+    [ComImport, ComSourceInterfaces(typeof(IAxisVMCrossSectionsEvents)), ClassInterface(ClassInterfaceType.None), Guid("4F6A718E-A6EC-483C-8CFC-D06E68B555C6"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMCrossSectionsClass : IAxisVMCrossSections, AxisVMCrossSections, IAxisVMCrossSectionsEvents_Event
     {
         // Events of IAxisVMCrossSectionsEvents_Event, which the dump of this class omits.

@@ -13,7 +13,7 @@ namespace AxisVM
     /// </summary>
     [Guid("521B3B48-83B3-480D-A903-6448FA927A59")]
     [ComSourceInterfaces("AxisVM.IAxisVMCustomPartFolderEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class AxisVMCustomPartFolderClass : IAxisVMCustomPartFolder, AxisVMCustomPartFolder, IAxisVMCustomPartFolderEvents_Event

@@ -13,7 +13,7 @@ namespace AxisVM
     /// </summary>
     [Guid("4ABDEF45-D4CE-4384-A22E-88A7D6ED1C0A")]
     [ComSourceInterfaces("AxisVM.IAxisVMCustomPartsEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class AxisVMCustomPartsClass : IAxisVMCustomParts, AxisVMCustomParts, IAxisVMCustomPartsEvents_Event

@@ -13,7 +13,7 @@ namespace AxisVM
     /// </summary>
     [Guid("792AD8B7-86EF-497E-AA7E-C48183988776")]
     [ComSourceInterfaces("AxisVM.IAxisVMDiaphragmEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class AxisVMDiaphragmClass : IAxisVMDiaphragm, AxisVMDiaphragm, IAxisVMDiaphragmEvents_Event

@@ -7,7 +7,7 @@ namespace AxisVM
     
     [Guid("4282CDF5-28A9-40CA-BC14-F40B88F30197")]
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("AxisVM.IAxisVMLoadsEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     public class AxisVMLoadsClass : IAxisVMLoads, AxisVMLoads, IAxisVMLoadsEvents_Event

@@ -4,7 +4,7 @@ namespace AxisVM {
     
     
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("5D1DF3D6-4990-43F4-B4C8-8B10527BE737")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class AxisVMNodalSupportClass : IAxisVMNodalSupport, AxisVMNodalSupport {

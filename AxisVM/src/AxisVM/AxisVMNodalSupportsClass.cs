@@ -8,7 +8,7 @@ namespace AxisVM {
     [ComSourceInterfacesAttribute("AxisVM.IAxisVMNodalSupportsEvents\0\0")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [GuidAttribute("BC82CBC3-CB93-4C28-B676-045E5F71E89A")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMNodalSupportsClass : IAxisVMNodalSupports, AxisVMNodalSupports, IAxisVMNodalSupportsEvents_Event {
         // Events of IAxisVMNodalSupportsEvents_Event, which the dump of this class omits.
         public virtual extern event IAxisVMNodalSupportsEvents_ClearedEventHandler Cleared;

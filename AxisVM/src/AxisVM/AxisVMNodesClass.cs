@@ -8,7 +8,7 @@ namespace AxisVM {
     [ComSourceInterfacesAttribute("AxisVM.IAxisVMNodesEvents\0\0")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [GuidAttribute("AEC790CD-C7FF-430D-89CC-BF900D93B3DB")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AxisVMNodesClass : IAxisVMNodes, AxisVMNodes, IAxisVMNodesEvents_Event {
         // Events of IAxisVMNodesEvents_Event, which the dump of this class omits.
         public virtual extern event IAxisVMNodesEvents_ClearedEventHandler Cleared;

@@ -1,7 +1,7 @@
 namespace AxisVM
 {
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMTimeIncrementFunctionsEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("7A5EACCC-1D95-418D-ACCC-40C407529611")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]

@@ -1,7 +1,7 @@
 namespace AxisVM
 {
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMVelocityEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("9E952FFC-9C3A-4088-B3E2-4079889AA4AA")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]

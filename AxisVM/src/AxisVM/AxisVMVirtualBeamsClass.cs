@@ -1,7 +1,7 @@
 namespace AxisVM
 {
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMVirtualBeamsEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("BE4A5F1C-B3C1-47F5-B32A-9EAF373686F6")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]

@@ -4,8 +4,8 @@ namespace AxisVM
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("4246B420-C1BF-4189-BC4D-423069EFAA2A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsEvents" + "\0\0")]
     public class ElroLiaDomainsClass : 
         global::AxisVM.IAxisVMDomains, 

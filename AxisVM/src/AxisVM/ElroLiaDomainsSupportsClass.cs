@@ -4,8 +4,8 @@ namespace AxisVM
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("68C57401-6E90-42EE-8D2C-9124954D3F15")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDomainsSupportsEvents" + "\0\0")]
     public class ElroLiaDomainsSupportsClass : 
         global::AxisVM.IAxisVMDomainsSupports, 

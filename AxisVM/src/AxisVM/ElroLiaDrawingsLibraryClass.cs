@@ -4,8 +4,8 @@ namespace AxisVM
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("D351B930-C801-4C04-9BE9-577C1D4A9C32")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxisVM.IAxisVMDrawingsLibraryEvents" + "\0\0")]
     public class ElroLiaDrawingsLibraryClass : 
         global::AxisVM.IAxisVMDrawingsLibrary, 

@@ -6,7 +6,7 @@ namespace AxisVM {
     
     [ComImportAttribute()]
     [GuidAttribute("C68C3DFC-733E-4376-828A-B8E16CB14B17")]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMAttributes {
         
         [DispId(202)]

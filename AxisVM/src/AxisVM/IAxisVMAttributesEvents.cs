@@ -7,7 +7,7 @@ namespace AxisVM {
     [ComImportAttribute()]
     [GuidAttribute("CDB2ACF8-93FA-4B20-85C8-544B5005A92A")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMAttributesEvents {
         
         [DispId(201)]

@@ -6,7 +6,7 @@ namespace AxisVM {
     
     [ComImportAttribute()]
     [GuidAttribute("5E59B15F-C6A9-4B81-A4E2-6527552C4EF2")]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMCalculatedReinforcement {
         
         [DispId(202)]

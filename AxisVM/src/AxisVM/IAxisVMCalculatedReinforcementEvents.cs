@@ -7,7 +7,7 @@ namespace AxisVM {
     [ComImportAttribute()]
     [GuidAttribute("025B4B24-58B5-474B-A08B-112693409FF0")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMCalculatedReinforcementEvents {
         
         [DispId(201)]

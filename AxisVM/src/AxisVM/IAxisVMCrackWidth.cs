@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace AxisVM {
     [ComImport, DefaultMember("CrackWidthsByLoadCaseId"), ComVisible(true), ComConversionLoss,
-     TypeLibType((short)2), Guid("832DA6B3-7990-42DF-A2B2-689F79030987")]
+     TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("832DA6B3-7990-42DF-A2B2-689F79030987")]
     public interface IAxisVMCrackWidth {
         /// <summary>Get crack width results for a specific load case</summary>
         /// <param name="SurfaceId">Plate number</param>

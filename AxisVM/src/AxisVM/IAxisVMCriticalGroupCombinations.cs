@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace AxisVM {
     [ComImport, Guid("42F95EDE-D468-41EE-92B5-6CEF4329338E"), DefaultMember("Clear"), ComVisible(true), ComConversionLoss,
-     TypeLibType((short)2), Description("Interface to the AxisVM Critical Group Combinations functions")]
+     TypeLibType(TypeLibTypeFlags.FCanCreate), Description("Interface to the AxisVM Critical Group Combinations functions")]
     public interface IAxisVMCriticalGroupCombinations {
         [DispId(202)]
         int Clear();

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace AxisVM {
-    [ComImport, ComConversionLoss, Description("Interface to the AxisVM Cross-section functions"), TypeLibType((short)2), DefaultMember("Move"), Guid("AE509E3B-AE3A-4F1F-B02E-BD69351F7488")]
+    [ComImport, ComConversionLoss, Description("Interface to the AxisVM Cross-section functions"), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Move"), Guid("AE509E3B-AE3A-4F1F-B02E-BD69351F7488")]
     public interface IAxisVMCrossSection {
         [DispId(248)]
         int AddStressPoint([In, Out] ref RStressPoint Point);

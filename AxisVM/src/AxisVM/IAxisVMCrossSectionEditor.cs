@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace AxisVM {
-    [ComImport, DefaultMember("Clear"), Description("Interface to the AxisVM Cross-section Editor functions"), TypeLibType((short)2), Guid("2209B840-DE09-44BA-A0EC-43D1FAFDD00E"), ComConversionLoss]
+    [ComImport, DefaultMember("Clear"), Description("Interface to the AxisVM Cross-section Editor functions"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2209B840-DE09-44BA-A0EC-43D1FAFDD00E"), ComConversionLoss]
     public interface IAxisVMCrossSectionEditor {
         [DispId(201)]
         int AddCustomWithUserParams([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Interface)] AxisVMPolygon2dList ShapePolygonList, [In] ECrossSectionProcess Process, [In] double b, [In] double h, [In] double tf, [In] double tw, [In] double Alpha, [In] double Yg, [In] double Zg, [In, Out] ref RCrossSectionUserParams CrossSectionUserParams);

@@ -23,7 +23,7 @@ namespace AxisVM
     /// callers use the DispId numbers. Reordering, inserting or renumbering members breaks one of
     /// these two paths.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("5A6C174B-41CD-4611-A920-14873243062B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5A6C174B-41CD-4611-A920-14873243062B")]
     public interface IAxisVMCrossSections
     {
         /// <summary>

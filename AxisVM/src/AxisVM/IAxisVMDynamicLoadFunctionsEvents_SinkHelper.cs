@@ -9,7 +9,7 @@ namespace AxisVM
 	using System.Runtime.InteropServices;
 
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class IAxisVMDynamicLoadFunctionsEvents_SinkHelper : IAxisVMDynamicLoadFunctionsEvents
 	{
 		public IAxisVMDynamicLoadFunctionsEvents_ClearedEventHandler m_ClearedDelegate;

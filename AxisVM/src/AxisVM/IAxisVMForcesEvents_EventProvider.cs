@@ -12,7 +12,7 @@ namespace AxisVM
     using System.Collections;
 
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class IAxisVMForcesEvents_SinkHelper : IAxisVMForcesEvents
     {
        

@@ -22,7 +22,7 @@ namespace AxisVM
 	/// call goes through IDispatch instead, so each must stay as declared.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("20476C60-E819-413A-8939-F024B7E3F9E9")]
 	public interface IAxisVMMaterials
 	{

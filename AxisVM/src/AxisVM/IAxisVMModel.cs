@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("D61961EB-F4C0-422B-AA3F-4910AD88E57D"), TypeLibType(0x1040)]
+    [ComImport, Guid("D61961EB-F4C0-422B-AA3F-4910AD88E57D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMModel
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd3)]

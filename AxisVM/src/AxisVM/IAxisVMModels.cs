@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("F8902B66-A601-48D8-B168-7F5E8D6F4E99"), TypeLibType(0x1040), ComImport]
+    [Guid("F8902B66-A601-48D8-B168-7F5E8D6F4E99"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAxisVMModels
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb)]

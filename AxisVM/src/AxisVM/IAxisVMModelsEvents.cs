@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1000), ComImport, Guid("3DACC0C1-F4B8-4F5A-9A14-CFA158AF5CA3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, Guid("3DACC0C1-F4B8-4F5A-9A14-CFA158AF5CA3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMModelsEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1040), Guid("82BA79DC-502F-4522-BEE4-7793321689C7"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("82BA79DC-502F-4522-BEE4-7793321689C7"), ComImport]
     public interface IAxisVMMovingLoadOnBeam
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca)]

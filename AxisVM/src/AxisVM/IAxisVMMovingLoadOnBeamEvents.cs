@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("91495EFB-ADE3-4A8B-8A81-D147A7F9CA94"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1000), ComImport]
+    [Guid("91495EFB-ADE3-4A8B-8A81-D147A7F9CA94"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAxisVMMovingLoadOnBeamEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xc9)]

@@ -15,8 +15,8 @@ namespace AxisVM
 
     [ComImport]
     [Guid("32ADA03B-E552-46A7-A69E-BA8506FB6CA9")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMNodesEvents
     {
         [DispId(201)]

@@ -6,7 +6,7 @@ namespace AxisVM
 {
     [ComImport]
     [Guid("68C4AD5D-9FA3-48A4-809A-733DC6F3AB52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMNodesSupports
     {
         [DispId(203)]

@@ -15,8 +15,8 @@ namespace AxisVM
 
     [ComImport]
     [Guid("10B7A03D-D940-43D3-AB4C-C166A43484B6")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMNodesSupportsEvents
     {
         [DispId(201)]

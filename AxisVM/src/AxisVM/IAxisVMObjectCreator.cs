@@ -6,7 +6,7 @@ namespace AxisVM
 {
     [ComImport]
     [Guid("A54216E8-9464-4C89-86E9-BF5469076168")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMObjectCreator
     {
         [DispId(201)]

@@ -6,7 +6,7 @@ namespace AxisVM
 {
     [ComImport]
     [Guid("E722662D-C6CE-4F89-B606-153A221A556E")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMPolygon2d
     {
         [DispId(204)]

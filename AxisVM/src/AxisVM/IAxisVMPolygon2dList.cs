@@ -6,7 +6,7 @@ namespace AxisVM
 {
     [ComImport]
     [Guid("8FDD0046-ED87-4CE4-B44A-AB84FAB1FED5")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMPolygon2dList
     {
         [DispId(203)]

@@ -6,7 +6,7 @@ namespace AxisVM
 {
     [ComImport]
     [Guid("4948F30F-E3CE-4C97-8CB5-D89FFBEE11C0")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMPushoverHingeFunctions
     {
         [DispId(202)]

@@ -15,8 +15,8 @@ namespace AxisVM
 
     [ComImport]
     [Guid("1C2AFE79-59ED-425D-ADE1-59EE65C8AEC1")]
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMPushoverHingeFunctionsEvents
     {
         [DispId(201)]

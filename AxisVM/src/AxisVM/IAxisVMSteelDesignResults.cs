@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("86A77413-6E2C-456A-B7B9-9D8C585B4644")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("86A77413-6E2C-456A-B7B9-9D8C585B4644")]
     public interface IAxisVMSteelDesignResults
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]

@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("05FB3646-C480-42E3-9921-DADCF856493C"), TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("05FB3646-C480-42E3-9921-DADCF856493C"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMSteelDesignResultsEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("17B3ACA0-017B-4BC3-B607-E59CF9B38539")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("17B3ACA0-017B-4BC3-B607-E59CF9B38539")]
     public interface IAxisVMStoreys
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]

@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("676BC3D9-DB72-4218-A734-675C8BD422FD"), TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("676BC3D9-DB72-4218-A734-675C8BD422FD"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMStoreysEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("92224A42-518C-495E-BA4B-042D5EEE2DF1"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("92224A42-518C-495E-BA4B-042D5EEE2DF1"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMStrainsEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

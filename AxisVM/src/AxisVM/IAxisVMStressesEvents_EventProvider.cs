@@ -16,7 +16,7 @@ namespace AxisVM
     /// code to the stored delegate and does nothing when none is set.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class IAxisVMStressesEvents_SinkHelper : IAxisVMStressesEvents
     {
        

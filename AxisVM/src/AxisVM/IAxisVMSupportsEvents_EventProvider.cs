@@ -12,7 +12,7 @@ namespace AxisVM
     using System.Collections;
 
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class IAxisVMSupportsEvents_SinkHelper : IAxisVMSupportsEvents
 	{
 		public IAxisVMSupportsEvents_ErrorEventHandler m_ErrorDelegate;

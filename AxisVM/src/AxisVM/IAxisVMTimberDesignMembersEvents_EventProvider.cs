@@ -18,7 +18,7 @@ namespace AxisVM
 	/// event ignores the other two.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class IAxisVMTimberDesignMembersEvents_SinkHelper : IAxisVMTimberDesignMembersEvents
 	{
 		public IAxisVMTimberDesignMembersEvents_ClearedEventHandler m_ClearedDelegate;

@@ -6,7 +6,7 @@ namespace AxisVM
 {
 	[Guid("1A8A7F03-4AD3-4BDA-8090-7B732B140415")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAxisVMWindow
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

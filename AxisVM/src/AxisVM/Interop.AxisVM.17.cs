@@ -5,7 +5,7 @@ namespace AxisVM
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComImport, Guid("D571513F-0F06-45CD-8B3C-9D7AF86F7E01"), TypeLibType(0x1040)]
+    [ComImport, Guid("D571513F-0F06-45CD-8B3C-9D7AF86F7E01"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMCalculation
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xc9)]
@@ -34,7 +34,7 @@ namespace AxisVM
         ELongBoolean PushOverAnalysis([In] [Out] ref RPushOverAnalysis AnalysisParameters, [In] ECalculationUserInteraction UserInteraction, [In] ELongBoolean ShowError, [MarshalAs(UnmanagedType.BStr)] out string ErrorList);
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("B417916C-6EF4-44FC-A45B-493A01C24E7E"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("B417916C-6EF4-44FC-A45B-493A01C24E7E"), ComImport]
     public interface IAxisVMCalculationEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -54,7 +54,7 @@ namespace AxisVM
     [ComVisible(false)]
     public delegate void IAxisVMCalculationEvents_MainProgressEventHandler([In] double Progress, [Out, In] ref ELongBoolean Abort);
 
-    [TypeLibType((short) 0x1040), Guid("EDB42DE9-3758-42AB-8D8A-8D465B2E4B00"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EDB42DE9-3758-42AB-8D8A-8D465B2E4B00"), ComImport]
     public interface IAxisVMCatalog
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -77,7 +77,7 @@ namespace AxisVM
         int GetXLAMnamesByManufacturers([MarshalAs(UnmanagedType.BStr), In] string Manufacturer, out Array XLAMnames);
     }
 
-    [Guid("68765AAD-A6FF-4B12-9C3C-B060EB069C64"), TypeLibType(0x1040), ComImport]
+    [Guid("68765AAD-A6FF-4B12-9C3C-B060EB069C64"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAxisVMColumnRebars
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -107,7 +107,7 @@ namespace AxisVM
     [ComVisible(false)]
     public delegate void IAxisVMColumnRebarsEvents_ErrorEventHandler([In] int Index, [In] int ErrorCode);
 
-    [Guid("06FB28E6-7452-454A-924E-6E57A3DA20EA"), InterfaceType((short) 2), TypeLibType(0x1000), ComImport]
+    [Guid("06FB28E6-7452-454A-924E-6E57A3DA20EA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAxisVMColumnRebarsEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

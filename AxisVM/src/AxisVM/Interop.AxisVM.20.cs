@@ -6,8 +6,8 @@ namespace AxisVM
 {
 	[ComImport]
 	[Guid("1D328768-B701-412A-9656-1E4B046F59D0")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IAxisVMLineSupportsEvents
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -34,7 +34,7 @@ namespace AxisVM
 
 	[ComImport]
 	[Guid("D3C49562-15F1-45A3-BB5D-0109F494B323")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAxisVMLines
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -232,7 +232,7 @@ namespace AxisVM
 
 	[ComImport]
 	[Guid("F64A4012-4AC9-4DE3-BF36-352868955FD7")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAxisVMLines3d
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -258,8 +258,8 @@ namespace AxisVM
 
 	[ComImport]
 	[Guid("54316EA5-27F9-457F-8284-C44E9E00EF98")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IAxisVMLinesEvents
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -292,7 +292,7 @@ namespace AxisVM
 	public delegate void IAxisVMLinesEvents_ErrorEventHandler([In] int Index, [In] int ErrorCode);
 
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("C6025A0E-0285-48A1-8ED3-BAED3ED705E4")]
 	public interface IAxisVMLinkElements
 	{
@@ -345,8 +345,8 @@ namespace AxisVM
 
 	[ComImport]
 	[Guid("6C3CC3FB-CAF9-48D1-85FF-7975F311C3B5")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IAxisVMLinkElementsEvents
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,9 +1,9 @@
 namespace AxisVM {
 
   [global::System.Runtime.InteropServices.ComImport]
-  [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+  [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.Guid("CD85FE43-B057-4514-9CA3-3267F86FBE53")]
-  [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+  [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface IAxisVMLoadPanelsEvents {
     [global::System.Runtime.InteropServices.DispId(201)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -29,7 +29,7 @@ namespace AxisVM {
 
   [global::System.Runtime.InteropServices.ComImport]
   [global::System.Runtime.InteropServices.Guid("FDADCDDA-951D-4795-B146-0EF132EED2ED")]
-  [global::System.Runtime.InteropServices.TypeLibType((short)4160)]
+  [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface IAxisVMLoads {
     [global::System.Runtime.InteropServices.DispId(203)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -320,8 +320,8 @@ namespace AxisVM {
   }
 
   [global::System.Runtime.InteropServices.ComImport]
-  [global::System.Runtime.InteropServices.InterfaceType((short)2)]
-  [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+  [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+  [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.Guid("A2FFC1BC-FA1E-48A6-A3BE-13D14D2F2A55")]
   public interface IAxisVMLoadsEvents {
     [global::System.Runtime.InteropServices.DispId(201)]

@@ -5,7 +5,7 @@ namespace AxisVM
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("33CC1510-A965-4110-A5A8-50428539C84E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAxisVMResults
@@ -111,7 +111,7 @@ namespace AxisVM
         int GetTotalLoadsByLoadCaseID([System.Runtime.InteropServices.InAttribute()] EAnalysisType AnalysisType, [System.Runtime.InteropServices.InAttribute()] int LoadCaseId, out ELongBoolean UnbalancedLoadsExist, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref RTotalLoads TotalLoads);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1641DA34-2D0E-4CD6-9E6C-59321B192CD2")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -125,7 +125,7 @@ namespace AxisVM
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IAxisVMResultsEvents_ErrorEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] int ErrCode);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("570B35FD-D96F-4B84-B43F-9A956635A4D2")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAxisVMRigidBodies
@@ -159,7 +159,7 @@ namespace AxisVM
         int RemoveLinesFromRigidBodies_vb([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array LineIds);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("75811228-FC44-4546-97F7-FFD19E53AFDE")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -56,7 +56,7 @@ namespace AxisVM
 
     [ComImport]
     [Guid("F648894F-274D-406C-99F8-CF51BD1B6978")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMSeismicStoreys
     {
         [DispId(202)]
@@ -127,7 +127,7 @@ namespace AxisVM
 
     [ComImport]
     [Guid("EC17CF3C-D640-4BAA-ACCB-7847F0A2454C")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMSettings
     {
         [DispId(205)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace AxisVM
 {
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C826CF3B-E315-467D-865A-15953603A9E9")]
     [ComImport]
     public interface IAxisVMStresses

@@ -4,7 +4,7 @@ namespace AxisVM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("84EBAC4D-911D-4E9D-A447-92CCEF625C02"), TypeLibType(0x1040)]
+    [ComImport, Guid("84EBAC4D-911D-4E9D-A447-92CCEF625C02"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMTask
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
@@ -19,7 +19,7 @@ namespace AxisVM
         int ShowDomainMeshingFormModal();
     }
 
-    [ComImport, Guid("82684295-4724-460F-B261-ADB301D0FAB8"), TypeLibType(0x1040)]
+    [ComImport, Guid("82684295-4724-460F-B261-ADB301D0FAB8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMTimberDesignMembers
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
@@ -46,7 +46,7 @@ namespace AxisVM
         int Add_vb([In, Out] ref RTimberDesignParameters TimberDesignParameters, [In, Out] ref Array LineIds);
     }
 
-    [ComImport, InterfaceType((short) 2), TypeLibType(0x1000), Guid("FDE2C6C0-7625-4594-A1A7-44C851B759BC")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("FDE2C6C0-7625-4594-A1A7-44C851B759BC")]
     public interface IAxisVMTimberDesignMembersEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
@@ -57,7 +57,7 @@ namespace AxisVM
         void Error([In] int Index, [In] int ErrorCode);
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("65EA5CAF-E443-49B6-8A4E-52C6A7A11675")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("65EA5CAF-E443-49B6-8A4E-52C6A7A11675")]
     public interface IAxisVMTimberDesignResults
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
@@ -114,7 +114,7 @@ namespace AxisVM
         int GetCriticalTimberDesignResults_Abs([In] int TimberDesignMemberId, [In] ECombinationType CombinationType, [In] EAnalysisType AnalysisType, out int ResultsPerSection, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(RTimberDesignResult))] out Array TimberDesignResults, [MarshalAs(UnmanagedType.BStr)] out string Combination);
     }
 
-    [ComImport, Guid("306E37D7-D80E-4FC7-A90C-1003F6D83E5F"), InterfaceType((short) 2), TypeLibType(0x1000)]
+    [ComImport, Guid("306E37D7-D80E-4FC7-A90C-1003F6D83E5F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMTimberDesignResultsEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,7 +1,7 @@
 namespace AxisVM
 {
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("49B95394-DF85-414C-AD10-BF5D09415476")]
     public interface IAxisVMWorkplanes
     {
@@ -73,9 +73,9 @@ namespace AxisVM
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("B9CB4701-DDFA-41BD-9878-91D2C5D16171")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMWorkplanesEvents
     {
         
@@ -103,8 +103,8 @@ namespace AxisVM
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("2FAF371A-E6DB-4585-BBED-26462F6D800F")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMXLAMpanelsEvents
     {
         

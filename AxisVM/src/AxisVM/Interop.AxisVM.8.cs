@@ -5,8 +5,8 @@ namespace AxisVM
 	using System.Runtime.InteropServices;
 
 	[ComSourceInterfaces("AxisVM.IAxisVMApplicationEvents\0\0")]
-	[ClassInterface((short) 0)]
-	[TypeLibType((short) 0x2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("E00B240E-1EA4-4EC7-8C4F-BD3C047B0190")]
 	[ComImport]
 	public class AxisVMApplicationClass : IAxisVMApplication, AxisVMApplication, IAxisVMApplicationEvents_Event
@@ -53,8 +53,8 @@ namespace AxisVM
 	}
 
 	[Guid("799F547E-DFF0-4F84-984C-6484DFF4D495")]
-	[ClassInterface((short) 0)]
-	[TypeLibType((short) 0x2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComSourceInterfaces("AxisVM.IAxisVMAttachmentsEvents\0\0")]
 	[ComImport]
 	public class AxisVMAttachmentsClass : IAxisVMAttachments, AxisVMAttachments, IAxisVMAttachmentsEvents_Event
@@ -85,9 +85,9 @@ namespace AxisVM
 	}
 
 	[Guid("1CA5FCA8-C6C2-4285-B391-452489ACC497")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("AxisVM.IAxisVMAttributesEvents\0\0")]
-	[TypeLibType((short) 0x2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class AxisVMAttributesClass : IAxisVMAttributes, AxisVMAttributes, IAxisVMAttributesEvents_Event
 	{

@@ -8,7 +8,7 @@ namespace AxisVM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("AxisVM.IAxisVMCalculatedReinforcementEvents\0\0")]
     [GuidAttribute("1D189D13-5AEF-4DC6-843A-94FB0D03E073")]
-    [TypeLibTypeAttribute(2)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComImportAttribute()]
     public class AxisVMCalculatedReinforcementClass : IAxisVMCalculatedReinforcement, AxisVMCalculatedReinforcement, IAxisVMCalculatedReinforcementEvents_Event {
         // Events of IAxisVMCalculatedReinforcementEvents_Event, which the dump of this class omits.
@@ -100,7 +100,7 @@ namespace AxisVM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("AxisVM.IAxisVMCalculationEvents\0\0")]
     [GuidAttribute("39F8D0B6-7729-4C75-8B39-215E962E53E9")]
-    [TypeLibTypeAttribute(2)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComImportAttribute()]
     public class AxisVMCalculationClass : IAxisVMCalculation, AxisVMCalculation, IAxisVMCalculationEvents_Event {
         // Events of IAxisVMCalculationEvents_Event, which the dump of this class omits.
@@ -161,7 +161,7 @@ namespace AxisVM {
     /// </summary>
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [GuidAttribute("5A61B8D4-F302-436D-A085-2501F8D29822")]
-    [TypeLibTypeAttribute(2)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComImportAttribute()]
     public class AxisVMCatalogClass : IAxisVMCatalog, AxisVMCatalog {
         [DispIdAttribute(201)]
@@ -207,7 +207,7 @@ namespace AxisVM {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("AxisVM.IAxisVMColumnRebarsEvents\0\0")]
     [GuidAttribute("BE2C93CC-C476-4409-9657-01EB57D391BE")]
-    [TypeLibTypeAttribute(2)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComImportAttribute()]
     public class AxisVMColumnRebarsClass : IAxisVMColumnRebars, AxisVMColumnRebars, IAxisVMColumnRebarsEvents_Event {
         // Events of IAxisVMColumnRebarsEvents_Event, which the dump of this class omits.

@@ -4,7 +4,7 @@ namespace AxisVM {
     
     [ComImport()]
     [Guid("2F8E9D1B-899E-40EB-80DA-FB5A6321D3E3")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMDynamicLoadFunctions {
         
         [DispId(202)]
@@ -127,8 +127,8 @@ namespace AxisVM {
     
     [ComImport()]
     [Guid("02BAEF49-A42A-43B2-BF43-47C8B3B21ED9")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMDynamicLoadFunctionsEvents {
         
         [DispId(201)]
@@ -167,7 +167,7 @@ namespace AxisVM {
     
     [ComImport()]
     [Guid("27315805-0BF0-432B-8410-4B6E1AEED860")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMEdgeConnections {
         
         [DispId(201)]
@@ -223,8 +223,8 @@ namespace AxisVM {
 
     
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("31379B3D-ADD1-415F-B402-7842A3891516")]
     public interface IAxisVMEdgeConnectionsEvents {
         
@@ -264,7 +264,7 @@ namespace AxisVM {
     
     [ComImport()]
     [Guid("AEB4BE16-ED1B-44BE-867B-C69F3DF81D06")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisVMEnvelopes {
 
         [DispId(202)]
@@ -388,8 +388,8 @@ namespace AxisVM {
     
     [ComImport()]
     [Guid("0A490CB3-6253-4F30-B1DF-49903B8AECB4")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisVMEnvelopesEvents {
         
         [DispId(201)]

@@ -1,9 +1,9 @@
 namespace AxisVM
 {
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.Guid("F816404C-8138-49FF-BC7D-BD5D922A9B53")]
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class AxisVMMemberClass : global::AxisVM.IAxisVMMember, global::AxisVM.AxisVMMember
 	{
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
