@@ -492,7 +492,7 @@ public sealed class ExampleDownloadService : IExampleDownloadService, IDisposabl
         return Path.Combine(parent, $"{baseName}-{Guid.NewGuid():N}");
     }
 
-    private static bool IsDiskFull(IOException ex)
+    internal static bool IsDiskFull(IOException ex)
     {
         const int ERROR_DISK_FULL = 112;
         const int ERROR_HANDLE_DISK_FULL = 39;

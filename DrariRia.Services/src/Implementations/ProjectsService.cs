@@ -341,12 +341,6 @@ public sealed class ProjectsService : IProjectsService, IDisposable
             foreach (var languageFolder in Directory.EnumerateDirectories(cacheFolder))
             {
                 var folderName = Path.GetFileName(languageFolder);
-                if (!string.Equals(folderName, "en", StringComparison.OrdinalIgnoreCase)
-                    && !string.Equals(folderName, "hu", StringComparison.OrdinalIgnoreCase))
-                {
-                    continue;
-                }
-
                 if (!string.Equals(folderName, requestedLanguageFolder, StringComparison.OrdinalIgnoreCase))
                 {
                     continue;

@@ -213,7 +213,7 @@ public sealed class SettingsService : ISettingsService, IDisposable
                     SettingsError.SaveAccessDenied, _settingsCore.FilePath);
                 return SettingsSaveResult.Fail(SettingsError.SaveAccessDenied);
             }
-            catch (IOException ex) when ((ex.HResult & 0xFFFF) is 0x27 or 0x70
+            catch (IOException ex) when (ExampleDownloadService.IsDiskFull(ex)
                                          || ex.Message.Contains("disk space", StringComparison.OrdinalIgnoreCase))
             {
                 _logger.LogError(ex, "SaveSettings failed: {ErrorCode} - Insufficient disk space",
