@@ -95,7 +95,7 @@ namespace AxisVMDotNetPluginServer_v2_3_FW4
 
                         ld_domain = AppDomain.CreateDomain(STR_DomainPluginLoader);
                         PluginFinder.PluginFinderClass finder = (PluginFinder.PluginFinderClass)
-                        ld_domain.CreateInstanceFromAndUnwrap(STR_PluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
+                        ld_domain.CreateInstanceFromAndUnwrap(this.asmPath + STR_PluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
                         
                         if (firstload)
                         {

@@ -17,9 +17,9 @@ namespace PluginServers.Tests
 
         public PluginServerTests()
         {
-            // The servers find PluginFinder.FW4.dll through the current directory, as in the host's folder.
-            Directory.SetCurrentDirectory(bin);
             Directory.CreateDirectory(folder);
+            // The host runs in its own folder: the servers find PluginFinder.FW4.dll beside themselves.
+            Directory.SetCurrentDirectory(folder);
         }
 
         public void Dispose()

@@ -143,7 +143,7 @@ namespace AxisVMDotNetAddonPluginServer_v1_0_FW4
                         //Create a new AppDomain for the current dll to be sure that all dlls will be unloaded when it is necessary
                         dom = AppDomain.CreateDomain(STR_DomainAddonPluginLoader);
 
-                        PluginFinder.PluginFinderClass loader = (PluginFinder.PluginFinderClass)dom.CreateInstanceFromAndUnwrap(STR_AddonPluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
+                        PluginFinder.PluginFinderClass loader = (PluginFinder.PluginFinderClass)dom.CreateInstanceFromAndUnwrap(asmPath + STR_AddonPluginFinderdll, typeof(PluginFinder.PluginFinderClass).ToString());
 
                         if (bFirst)
                         {
