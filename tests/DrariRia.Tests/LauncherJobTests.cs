@@ -166,6 +166,8 @@ public class LauncherJobTests
         Assert.Equal("Slab", models.Single(m => m.Value.GetProperty("isInstalled").GetBoolean()).Value.GetProperty("projectName").GetString());
         Assert.Equal("Slab", Json(await launcher.Get<ProjectsBridge>().GetExampleModels("{\"Version\":\"27\",\"ProgramType\":\"commercial\"}"))
             .GetProperty("projects")[0].GetProperty("projectName").GetString());
+        launcher.Answer = (_, _) => throw new TaskCanceledException("The HTTP client's timeout elapsed", new TimeoutException());
+        Assert.Contains("\"Frame\"", await launcher.Get<ExampleModelsBridge>().GetExampleModels("{\"Version\":\"27\",\"ProgramType\":\"commercial\",\"Language\":\"en\"}"));
     }
 
     [Fact]

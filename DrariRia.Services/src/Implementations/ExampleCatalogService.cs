@@ -93,11 +93,11 @@ public sealed class ExampleCatalogService : IExampleCatalogService
 
             return ExampleCatalogResult.Ok(catalog, fromCache: false);
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             throw;
         }
-        catch (HttpRequestException ex)
+        catch (Exception ex) when (ex is HttpRequestException or OperationCanceledException)
         {
             _logger.LogWarning("Network error fetching catalog from {Url} ({Message})", catalogUrl, ex.Message);
             return LoadCachedCatalogOrFail(versionFolder, language, ExampleCatalogError.NetworkError);
