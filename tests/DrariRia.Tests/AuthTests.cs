@@ -83,5 +83,11 @@ public class AuthTests
         Assert.True(result.GetProperty("success").GetBoolean());
         Assert.Equal((fresh, fresh), (auth.CurrentToken, launcher.Token.Stored));
         Assert.Equal(DrariRia.Core.Enums.UsageIdentityState.Online, auth.GetIdentitySnapshot()!.IdentityState);
+
+        using var loggedOut = new Launcher(); // the user logs out while the server validates the session
+        loggedOut.Token.SaveToken(old);
+        loggedOut.Answer = (_, _) => { loggedOut.Get<IAuthService>().Logout(); return ServerHandler.Json(new { valid = true, token = fresh }); };
+        Assert.False(Json(await loggedOut.Get<AuthBridge>().TryAutoLogin()).GetProperty("success").GetBoolean());
+        Assert.Null(loggedOut.Token.Stored);
     }
 }

@@ -403,7 +403,7 @@ public sealed partial class AuthService : IAuthService
         }
 
         var (isValid, jwtName, jwtEmail, jwtUserId, identityState, supportUrl, distributorId, freshToken) =
-            await ValidateTokenWithServerAsync(token);
+            await ValidateTokenWithServerAsync(token, revision);
         token = string.IsNullOrEmpty(freshToken) ? token : freshToken;
 
         if (!isValid)
@@ -460,7 +460,7 @@ public sealed partial class AuthService : IAuthService
     }
 
     private async Task<(bool IsValid, string? Name, string? Email, string? UserId, UsageIdentityState IdentityState, string? SupportUrl, string? DistributorId, string? FreshToken)>
-        ValidateTokenWithServerAsync(string token)
+        ValidateTokenWithServerAsync(string token, int revision)
     {
         try
         {
@@ -504,7 +504,10 @@ public sealed partial class AuthService : IAuthService
 
                 lock (_stateLock)
                 {
-                    _tokenManager.SaveToken(freshToken, distributorId);
+                    if (_authStateRevision == revision)
+                    {
+                        _tokenManager.SaveToken(freshToken, distributorId);
+                    }
                 }
 
                 identityState = UsageIdentityState.Online;
