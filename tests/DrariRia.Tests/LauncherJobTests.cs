@@ -227,13 +227,16 @@ public class LauncherJobTests
         using var launcher = new Launcher();
         var hold = new TaskCompletionSource();
         var installer = new byte[200_000];
-        launcher.Answer = (_, _) => hold.Task.IsCompleted ? new HttpResponseMessage { Content = new ByteArrayContent(installer) }
+        launcher.Answer = (r, _) => r.RequestUri!.AbsolutePath.EndsWith("updates.xml") ? new HttpResponseMessage { Content = new StringContent(UpdatesXml) }
+            : hold.Task.IsCompleted ? new HttpResponseMessage { Content = new ByteArrayContent(installer) }
             : new HttpResponseMessage { Content = new StreamContent(new BlockingStream(hold.Task)) };
         var events = new List<UpdateDownloadProgress>();
         launcher.Get<IUpdateService>().ProgressChanged += (_, p) => { lock (events) events.Add(p); };
         var updates = launcher.Get<UpdateBridge>();
         const string request = "{\"Version\":\"27\",\"ProgramType\":\"commercial\",\"Release\":\"r3\",\"DownloadUrl\":\"https://download.example/setup27r3.exe\"}";
 
+        await updates.GetUpdateInfo("{\"Version\":\"27\",\"ProgramType\":\"commercial\"}");
+        Assert.Equal("InvalidUrl", Json(await updates.StartUpdate(request.Replace("download.example", "elsewhere.example"))).GetProperty("errorCode").GetString());
         var id = Json(await updates.StartUpdate(request)).GetProperty("downloadId").GetString();
         Assert.True(Json(await updates.GetDownloadStatus()).GetProperty("isDownloading").GetBoolean());
         Assert.True(Json(await updates.CancelUpdate($"{{\"DownloadId\":\"{id}\"}}")).GetProperty("success").GetBoolean());

@@ -35,6 +35,7 @@ public sealed class UpdateService : IUpdateService, IDisposable
     private readonly object _gate = new();
     private CancellationTokenSource _activeCts;
     private string _activeDownloadId;
+    private readonly HashSet<string> _offeredUrls = new(StringComparer.Ordinal); // installers the catalog has listed
 
     public event EventHandler<UpdateDownloadProgress> ProgressChanged;
 
@@ -135,6 +136,10 @@ public sealed class UpdateService : IUpdateService, IDisposable
             : null;
 
         var olderReleases = ParseOlderReleases(languageElement);
+        lock (_gate)
+        {
+            _offeredUrls.UnionWith(olderReleases.Select(r => r.DownloadUrl).Append(latest?.DownloadUrl).OfType<string>());
+        }
         var installed = ReadInstalledRelease(version, programType);
 
         var updateAvailable = latest is not null
@@ -352,7 +357,8 @@ public sealed class UpdateService : IUpdateService, IDisposable
 
     /// <summary>
     /// Starts a download-and-install in the background and returns immediately.
-    /// A second call while one is already active is refused.
+    /// A URL that the update catalog has not listed, or a second call while one
+    /// is already active, is refused.
     /// </summary>
     public UpdateActionResult StartUpdate(string version, string programType, string release, string downloadUrl)
     {
@@ -381,6 +387,11 @@ public sealed class UpdateService : IUpdateService, IDisposable
         CancellationTokenSource cts;
         lock (_gate)
         {
+            if (!_offeredUrls.Contains(downloadUrl))
+            {
+                return UpdateActionResult.Fail(UpdateError.InvalidUrl, release);
+            }
+
             if (_activeDownloadId is not null)
             {
                 return UpdateActionResult.Fail(UpdateError.DownloadAlreadyRunning, release);
