@@ -18,7 +18,7 @@ namespace PluginServers.Tests
         public PluginServerTests()
         {
             Directory.CreateDirectory(folder);
-            // The host runs in its own folder: the servers find PluginFinder.FW4.dll beside themselves.
+            // Not the servers' folder: they find PluginFinder.FW4.dll beside themselves, whatever the current directory.
             Directory.SetCurrentDirectory(folder);
         }
 
